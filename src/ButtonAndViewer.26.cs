@@ -1,0 +1,603 @@
+using GS.Excel;
+using PRIVATRA.ReportViewerDS;
+using PRIVATRA.webreference;
+using jp_rpt;
+using Microsoft.ReportingServices.OnDemandReportRendering;
+using Microsoft.Reporting.WinForms;
+using Oracle.ManagedDataAccess.Client;
+using Service_Management;
+using Syncfusion.Windows.Forms;
+using Syncfusion.Windows.Forms.Grid;
+using Syncfusion.Windows.Forms.Grid.Grouping;
+using Syncfusion.Windows.Forms.Tools;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using static PRIVATRA.AppDataSet;
+using static PRIVATRA.AppDataSetTableAdapters.SP_CRITERIA_SELECTTableAdapter;
+
+namespace PRIVATRA
+{
+    public partial class ButtonAndViewer : System.Windows.Forms.UserControl
+    {
+        #region InitializeComponent
+        /// <summary>
+        /// Sets up the P3 button rows and starts tabPage4's control list. Narrow buttons sit 42
+        /// pixels apart (41 wide plus a 1-pixel gap): C1 at x=45, C2 at 87.
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
+            this.buttonAdv_P3_L2_C7.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C7.TabIndex = 389;
+            this.buttonAdv_P3_L2_C7.Text = "7";
+            this.buttonAdv_P3_L2_C7.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C7.Click += new System.EventHandler(this.buttonAdv_P3_L2_C7_Click);
+            // 
+            // buttonAdv_P3_L2_C8
+            // 
+            this.buttonAdv_P3_L2_C8.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C8.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C8.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C8.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C8.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C8.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C8.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C8.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C8.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C8.Location = new System.Drawing.Point(339, 156);
+            this.buttonAdv_P3_L2_C8.Name = "buttonAdv_P3_L2_C8";
+            this.buttonAdv_P3_L2_C8.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C8.TabIndex = 388;
+            this.buttonAdv_P3_L2_C8.Text = "8";
+            this.buttonAdv_P3_L2_C8.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C8.Click += new System.EventHandler(this.buttonAdv_P3_L2_C8_Click);
+            // 
+            // buttonAdv_P3_L2_C9
+            // 
+            this.buttonAdv_P3_L2_C9.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C9.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C9.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C9.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C9.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C9.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C9.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C9.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C9.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C9.Location = new System.Drawing.Point(381, 156);
+            this.buttonAdv_P3_L2_C9.Name = "buttonAdv_P3_L2_C9";
+            this.buttonAdv_P3_L2_C9.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C9.TabIndex = 387;
+            this.buttonAdv_P3_L2_C9.Text = "9";
+            this.buttonAdv_P3_L2_C9.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C9.Click += new System.EventHandler(this.buttonAdv_P3_L2_C9_Click);
+            // 
+            // buttonAdv_P3_L2_C10
+            // 
+            this.buttonAdv_P3_L2_C10.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C10.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C10.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C10.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C10.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C10.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C10.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C10.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C10.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C10.Location = new System.Drawing.Point(423, 156);
+            this.buttonAdv_P3_L2_C10.Name = "buttonAdv_P3_L2_C10";
+            this.buttonAdv_P3_L2_C10.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C10.TabIndex = 386;
+            this.buttonAdv_P3_L2_C10.Text = "10";
+            this.buttonAdv_P3_L2_C10.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C10.Click += new System.EventHandler(this.buttonAdv_P3_L2_C10_Click);
+            // 
+            // buttonAdv_P3_L2_C11
+            // 
+            this.buttonAdv_P3_L2_C11.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C11.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C11.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C11.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C11.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C11.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C11.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C11.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C11.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C11.Location = new System.Drawing.Point(465, 156);
+            this.buttonAdv_P3_L2_C11.Name = "buttonAdv_P3_L2_C11";
+            this.buttonAdv_P3_L2_C11.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C11.TabIndex = 385;
+            this.buttonAdv_P3_L2_C11.Text = "11";
+            this.buttonAdv_P3_L2_C11.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C11.Click += new System.EventHandler(this.buttonAdv_P3_L2_C11_Click);
+            // 
+            // buttonAdv_P3_L2_C12
+            // 
+            this.buttonAdv_P3_L2_C12.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C12.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C12.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C12.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C12.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C12.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C12.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C12.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C12.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C12.Location = new System.Drawing.Point(507, 156);
+            this.buttonAdv_P3_L2_C12.Name = "buttonAdv_P3_L2_C12";
+            this.buttonAdv_P3_L2_C12.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C12.TabIndex = 384;
+            this.buttonAdv_P3_L2_C12.Text = "12";
+            this.buttonAdv_P3_L2_C12.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C12.Click += new System.EventHandler(this.buttonAdv_P3_L2_C12_Click);
+            // 
+            // buttonAdv_P3_L2_C13
+            // 
+            this.buttonAdv_P3_L2_C13.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C13.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C13.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C13.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C13.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C13.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C13.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C13.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C13.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C13.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C13.Location = new System.Drawing.Point(549, 156);
+            this.buttonAdv_P3_L2_C13.Name = "buttonAdv_P3_L2_C13";
+            this.buttonAdv_P3_L2_C13.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L2_C13.TabIndex = 383;
+            this.buttonAdv_P3_L2_C13.Text = "13";
+            this.buttonAdv_P3_L2_C13.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C13.Click += new System.EventHandler(this.buttonAdv_P3_L2_C13_Click);
+            // 
+            // buttonAdv_P3_L2_C14
+            // 
+            this.buttonAdv_P3_L2_C14.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C14.BeforeTouchSize = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L2_C14.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C14.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C14.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C14.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C14.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C14.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C14.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C14.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C14.Location = new System.Drawing.Point(591, 156);
+            this.buttonAdv_P3_L2_C14.Name = "buttonAdv_P3_L2_C14";
+            this.buttonAdv_P3_L2_C14.Size = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L2_C14.TabIndex = 382;
+            this.buttonAdv_P3_L2_C14.Text = "14";
+            this.buttonAdv_P3_L2_C14.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C14.Click += new System.EventHandler(this.buttonAdv_P3_L2_C14_Click);
+            // 
+            // buttonAdv_P3_L2_C16
+            // 
+            this.buttonAdv_P3_L2_C16.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C16.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C16.BeforeTouchSize = new System.Drawing.Size(299, 71);
+            this.buttonAdv_P3_L2_C16.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C16.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C16.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C16.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C16.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C16.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C16.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C16.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C16.Location = new System.Drawing.Point(762, 156);
+            this.buttonAdv_P3_L2_C16.Name = "buttonAdv_P3_L2_C16";
+            this.buttonAdv_P3_L2_C16.Size = new System.Drawing.Size(299, 71);
+            this.buttonAdv_P3_L2_C16.TabIndex = 381;
+            this.buttonAdv_P3_L2_C16.Text = "16";
+            this.buttonAdv_P3_L2_C16.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C16.Click += new System.EventHandler(this.buttonAdv_P3_L2_C16_Click);
+            // 
+            // buttonAdv_P3_L2_C15
+            // 
+            this.buttonAdv_P3_L2_C15.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L2_C15.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L2_C15.BeforeTouchSize = new System.Drawing.Size(106, 71);
+            this.buttonAdv_P3_L2_C15.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L2_C15.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L2_C15.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L2_C15.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L2_C15.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L2_C15.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L2_C15.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L2_C15.IsBackStageButton = false;
+            this.buttonAdv_P3_L2_C15.Location = new System.Drawing.Point(655, 156);
+            this.buttonAdv_P3_L2_C15.Name = "buttonAdv_P3_L2_C15";
+            this.buttonAdv_P3_L2_C15.Size = new System.Drawing.Size(106, 71);
+            this.buttonAdv_P3_L2_C15.TabIndex = 380;
+            this.buttonAdv_P3_L2_C15.Text = "15";
+            this.buttonAdv_P3_L2_C15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L2_C15.Click += new System.EventHandler(this.buttonAdv_P3_L2_C15_Click);
+            // 
+            // buttonAdv_P3_L1_C16
+            // 
+            this.buttonAdv_P3_L1_C16.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C16.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C16.BeforeTouchSize = new System.Drawing.Size(280, 71);
+            this.buttonAdv_P3_L1_C16.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C16.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C16.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C16.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C16.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C16.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C16.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C16.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C16.Location = new System.Drawing.Point(784, 38);
+            this.buttonAdv_P3_L1_C16.Name = "buttonAdv_P3_L1_C16";
+            this.buttonAdv_P3_L1_C16.Size = new System.Drawing.Size(280, 71);
+            this.buttonAdv_P3_L1_C16.TabIndex = 379;
+            this.buttonAdv_P3_L1_C16.Text = "16";
+            this.buttonAdv_P3_L1_C16.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C16.Click += new System.EventHandler(this.buttonAdv_P3_L1_C16_Click);
+            // 
+            // buttonAdv_P3_L1_C15
+            // 
+            this.buttonAdv_P3_L1_C15.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C15.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C15.BeforeTouchSize = new System.Drawing.Size(106, 71);
+            this.buttonAdv_P3_L1_C15.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C15.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C15.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C15.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C15.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C15.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C15.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C15.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C15.Location = new System.Drawing.Point(677, 38);
+            this.buttonAdv_P3_L1_C15.Name = "buttonAdv_P3_L1_C15";
+            this.buttonAdv_P3_L1_C15.Size = new System.Drawing.Size(106, 71);
+            this.buttonAdv_P3_L1_C15.TabIndex = 378;
+            this.buttonAdv_P3_L1_C15.Text = "15";
+            this.buttonAdv_P3_L1_C15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C15.Click += new System.EventHandler(this.buttonAdv_P3_L1_C15_Click);
+            // 
+            // buttonAdv_P3_L1_C14
+            // 
+            this.buttonAdv_P3_L1_C14.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C14.BeforeTouchSize = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L1_C14.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C14.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C14.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C14.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C14.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C14.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C14.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C14.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C14.Location = new System.Drawing.Point(613, 38);
+            this.buttonAdv_P3_L1_C14.Name = "buttonAdv_P3_L1_C14";
+            this.buttonAdv_P3_L1_C14.Size = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L1_C14.TabIndex = 377;
+            this.buttonAdv_P3_L1_C14.Text = "14";
+            this.buttonAdv_P3_L1_C14.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C14.Click += new System.EventHandler(this.buttonAdv_P3_L1_C14_Click);
+            // 
+            // buttonAdv_P3_L1_C13
+            // 
+            this.buttonAdv_P3_L1_C13.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C13.BeforeTouchSize = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L1_C13.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C13.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C13.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C13.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C13.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C13.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C13.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C13.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C13.Location = new System.Drawing.Point(549, 38);
+            this.buttonAdv_P3_L1_C13.Name = "buttonAdv_P3_L1_C13";
+            this.buttonAdv_P3_L1_C13.Size = new System.Drawing.Size(63, 71);
+            this.buttonAdv_P3_L1_C13.TabIndex = 376;
+            this.buttonAdv_P3_L1_C13.Text = "13";
+            this.buttonAdv_P3_L1_C13.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C13.Click += new System.EventHandler(this.buttonAdv_P3_L1_C13_Click);
+            // 
+            // buttonAdv_P3_L1_C12
+            // 
+            this.buttonAdv_P3_L1_C12.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C12.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C12.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C12.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C12.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C12.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C12.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C12.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C12.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C12.Location = new System.Drawing.Point(507, 38);
+            this.buttonAdv_P3_L1_C12.Name = "buttonAdv_P3_L1_C12";
+            this.buttonAdv_P3_L1_C12.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C12.TabIndex = 375;
+            this.buttonAdv_P3_L1_C12.Text = "12";
+            this.buttonAdv_P3_L1_C12.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C12.Click += new System.EventHandler(this.buttonAdv_P3_L1_C12_Click);
+            // 
+            // buttonAdv_P3_L1_C11
+            // 
+            this.buttonAdv_P3_L1_C11.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C11.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C11.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C11.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C11.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C11.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C11.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C11.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C11.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C11.Location = new System.Drawing.Point(465, 38);
+            this.buttonAdv_P3_L1_C11.Name = "buttonAdv_P3_L1_C11";
+            this.buttonAdv_P3_L1_C11.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C11.TabIndex = 374;
+            this.buttonAdv_P3_L1_C11.Text = "11";
+            this.buttonAdv_P3_L1_C11.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C11.Click += new System.EventHandler(this.buttonAdv_P3_L1_C11_Click);
+            // 
+            // buttonAdv_P3_L1_C10
+            // 
+            this.buttonAdv_P3_L1_C10.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C10.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C10.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C10.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C10.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C10.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C10.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C10.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C10.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C10.Location = new System.Drawing.Point(423, 38);
+            this.buttonAdv_P3_L1_C10.Name = "buttonAdv_P3_L1_C10";
+            this.buttonAdv_P3_L1_C10.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C10.TabIndex = 373;
+            this.buttonAdv_P3_L1_C10.Text = "10";
+            this.buttonAdv_P3_L1_C10.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C10.Click += new System.EventHandler(this.buttonAdv_P3_L1_C10_Click);
+            // 
+            // buttonAdv_P3_L1_C9
+            // 
+            this.buttonAdv_P3_L1_C9.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C9.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C9.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C9.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C9.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C9.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C9.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C9.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C9.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C9.Location = new System.Drawing.Point(381, 38);
+            this.buttonAdv_P3_L1_C9.Name = "buttonAdv_P3_L1_C9";
+            this.buttonAdv_P3_L1_C9.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C9.TabIndex = 372;
+            this.buttonAdv_P3_L1_C9.Text = "9";
+            this.buttonAdv_P3_L1_C9.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C9.Click += new System.EventHandler(this.buttonAdv_P3_L1_C9_Click);
+            // 
+            // buttonAdv_P3_L1_C8
+            // 
+            this.buttonAdv_P3_L1_C8.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C8.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C8.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C8.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C8.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C8.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C8.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C8.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C8.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C8.Location = new System.Drawing.Point(339, 38);
+            this.buttonAdv_P3_L1_C8.Name = "buttonAdv_P3_L1_C8";
+            this.buttonAdv_P3_L1_C8.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C8.TabIndex = 371;
+            this.buttonAdv_P3_L1_C8.Text = "8";
+            this.buttonAdv_P3_L1_C8.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C8.Click += new System.EventHandler(this.buttonAdv_P3_L1_C8_Click);
+            // 
+            // buttonAdv_P3_L1_C7
+            // 
+            this.buttonAdv_P3_L1_C7.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C7.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C7.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C7.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C7.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C7.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C7.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C7.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C7.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C7.Location = new System.Drawing.Point(297, 38);
+            this.buttonAdv_P3_L1_C7.Name = "buttonAdv_P3_L1_C7";
+            this.buttonAdv_P3_L1_C7.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C7.TabIndex = 370;
+            this.buttonAdv_P3_L1_C7.Text = "7";
+            this.buttonAdv_P3_L1_C7.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C7.Click += new System.EventHandler(this.buttonAdv_P3_L1_C7_Click);
+            // 
+            // buttonAdv_P3_L1_C6
+            // 
+            this.buttonAdv_P3_L1_C6.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C6.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C6.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C6.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C6.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C6.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C6.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C6.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C6.Location = new System.Drawing.Point(255, 38);
+            this.buttonAdv_P3_L1_C6.Name = "buttonAdv_P3_L1_C6";
+            this.buttonAdv_P3_L1_C6.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C6.TabIndex = 369;
+            this.buttonAdv_P3_L1_C6.Text = "6";
+            this.buttonAdv_P3_L1_C6.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C6.Click += new System.EventHandler(this.buttonAdv_P3_L1_C6_Click);
+            // 
+            // buttonAdv_P3_L1_C5
+            // 
+            this.buttonAdv_P3_L1_C5.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C5.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C5.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C5.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C5.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C5.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C5.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C5.Location = new System.Drawing.Point(213, 38);
+            this.buttonAdv_P3_L1_C5.Name = "buttonAdv_P3_L1_C5";
+            this.buttonAdv_P3_L1_C5.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C5.TabIndex = 368;
+            this.buttonAdv_P3_L1_C5.Text = "5";
+            this.buttonAdv_P3_L1_C5.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C5.Click += new System.EventHandler(this.buttonAdv_P3_L1_C5_Click);
+            // 
+            // buttonAdv_P3_L1_C4
+            // 
+            this.buttonAdv_P3_L1_C4.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C4.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C4.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C4.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C4.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C4.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C4.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C4.Location = new System.Drawing.Point(171, 38);
+            this.buttonAdv_P3_L1_C4.Name = "buttonAdv_P3_L1_C4";
+            this.buttonAdv_P3_L1_C4.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C4.TabIndex = 367;
+            this.buttonAdv_P3_L1_C4.Text = "4";
+            this.buttonAdv_P3_L1_C4.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C4.Click += new System.EventHandler(this.buttonAdv_P3_L1_C4_Click);
+            // 
+            // buttonAdv_P3_L1_C3
+            // 
+            this.buttonAdv_P3_L1_C3.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C3.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C3.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C3.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C3.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C3.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C3.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C3.Location = new System.Drawing.Point(129, 38);
+            this.buttonAdv_P3_L1_C3.Name = "buttonAdv_P3_L1_C3";
+            this.buttonAdv_P3_L1_C3.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C3.TabIndex = 366;
+            this.buttonAdv_P3_L1_C3.Text = "3";
+            this.buttonAdv_P3_L1_C3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C3.Click += new System.EventHandler(this.buttonAdv_P3_L1_C3_Click);
+            // 
+            // buttonAdv_P3_L1_C2
+            // 
+            this.buttonAdv_P3_L1_C2.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C2.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C2.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C2.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C2.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C2.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C2.Location = new System.Drawing.Point(87, 38);
+            this.buttonAdv_P3_L1_C2.Name = "buttonAdv_P3_L1_C2";
+            this.buttonAdv_P3_L1_C2.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C2.TabIndex = 365;
+            this.buttonAdv_P3_L1_C2.Text = "2";
+            this.buttonAdv_P3_L1_C2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C2.Click += new System.EventHandler(this.buttonAdv_P3_L1_C2_Click);
+            // 
+            // buttonAdv_P3_L1_C1
+            // 
+            this.buttonAdv_P3_L1_C1.BackColor = System.Drawing.Color.Chartreuse;
+            this.buttonAdv_P3_L1_C1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_P3_L1_C1.BeforeTouchSize = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C1.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.FlateThemed;
+            this.buttonAdv_P3_L1_C1.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_P3_L1_C1.FlatAppearance.BorderSize = 3;
+            this.buttonAdv_P3_L1_C1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_P3_L1_C1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_P3_L1_C1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAdv_P3_L1_C1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_P3_L1_C1.IsBackStageButton = false;
+            this.buttonAdv_P3_L1_C1.Location = new System.Drawing.Point(45, 38);
+            this.buttonAdv_P3_L1_C1.Name = "buttonAdv_P3_L1_C1";
+            this.buttonAdv_P3_L1_C1.Size = new System.Drawing.Size(41, 71);
+            this.buttonAdv_P3_L1_C1.TabIndex = 364;
+            this.buttonAdv_P3_L1_C1.Text = "1";
+            this.buttonAdv_P3_L1_C1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_P3_L1_C1.Click += new System.EventHandler(this.buttonAdv_P3_L1_C1_Click);
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Controls.Add(this.buttonAdv28);
+            this.tabPage4.Controls.Add(this.autoLabel60);
+            this.tabPage4.Controls.Add(this.autoLabel54);
+            this.tabPage4.Controls.Add(this.autoLabel48);
+            this.tabPage4.Controls.Add(this.autoLabel42);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C1);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C2);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C3);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C4);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C5);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C6);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C7);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C8);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C9);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C10);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C11);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C12);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C13);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C14);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C16);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L4_C15);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C1);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C2);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C3);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C4);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C5);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C6);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C7);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C8);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C9);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C10);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C11);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C12);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C13);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C14);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C15);
+            this.tabPage4.Controls.Add(this.buttonAdv_P4_L3_C16);
+        }
+        #endregion
+    }
+}
