@@ -1,4 +1,3 @@
-using PRIVATRA.Properties;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Windows.Forms;

@@ -4,11 +4,7 @@ namespace PRIVATRA
     using System.Windows.Forms;
     using System.Windows.Forms.Design;
     using Syncfusion;
-    using Syncfusion.Data.Events;
     using Syncfusion.Grouping;
-    using Syncfusion.GroupingDemos;
-    using Syncfusion.GroupingDemos.DataProvider;
-    using Syncfusion.Styles;
     using Syncfusion.Windows.Forms;
     using Syncfusion.Windows.Forms.Grid;
     using Syncfusion.Windows.Forms.Grid.Grouping;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
-using Syncfusion.GridHelperClasses;
 using Syncfusion.Windows.Forms.Tools;
 
 namespace PRIVATRA

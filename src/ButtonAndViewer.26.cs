@@ -1,11 +1,4 @@
-using GS.Excel;
-using PRIVATRA.ReportViewerDS;
-using PRIVATRA.webreference;
-using jp_rpt;
-using Microsoft.ReportingServices.OnDemandReportRendering;
 using Microsoft.Reporting.WinForms;
-using Oracle.ManagedDataAccess.Client;
-using Service_Management;
 using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Grid.Grouping;
@@ -13,8 +6,6 @@ using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static PRIVATRA.AppDataSet;
-using static PRIVATRA.AppDataSetTableAdapters.SP_CRITERIA_SELECTTableAdapter;
 
 namespace PRIVATRA
 {

@@ -4,11 +4,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Excel = Microsoft.Office.Interop.Excel;
-using Syncfusion.GridHelperClasses;
 using Syncfusion.Windows.Forms.Grid.Grouping;
 using Syncfusion.Grouping;
-using Outlook = Microsoft.Office.Interop.Outlook;
 using Color = System.Drawing.Color;
 
 #endregion

@@ -5,8 +5,6 @@ using System.IO.Ports;
 using Syncfusion.Windows.Forms.Tools;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
-using system32.mag;
-using system32;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Grid.Grouping;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Syncfusion.Grouping;
-using TObjectToolTip ;
 
 namespace PRIVATRA
 {

@@ -11,7 +11,6 @@ namespace PRIVATRA
 {
 	public partial class ButtonAndViewer : System.Windows.Forms.UserControl
 	{
-		private string mem_where_attrezzi;
 
 		#region Funzioni per ATTREZZI
 		/// <summary>

@@ -13,7 +13,6 @@ using Microsoft.Reporting.WinForms;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Grid.Grouping;
-using Syncfusion.Runtime.Serialization;
 using Syncfusion.Drawing;
 using Syncfusion.Windows.Forms;
 

@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Data.OleDb;
 using System.Threading;
 using System.IO;
-using Syncfusion.Windows.Forms.Interactivity;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms;
 
