@@ -78,16 +78,19 @@ namespace PRIVATRA.Tests
         /// <summary>The host form with one ButtonAndViewer, shown and painted once (load runs then).</summary>
         public static ButtonAndViewer Open()
         {
-            return Run(() =>
+            ButtonAndViewer viewer = Run(() =>
             {
                 Form form = new Form { Width = 1880, Height = 760 };
-                ButtonAndViewer viewer = new ButtonAndViewer { Dock = DockStyle.Fill };
-                form.Controls.Add(viewer);
+                ButtonAndViewer control = new ButtonAndViewer { Dock = DockStyle.Fill };
+                form.Controls.Add(control);
                 form.Show();
-                viewer.Refresh();
-                Application.DoEvents();
-                return viewer;
+                return control;
             });
+            // the control loads on its first paint
+            for (int i = 0; i < 400 && Run(() => { Application.DoEvents(); return Field<int>(viewer, "flag_paint"); }) == 0; i++)
+                Thread.Sleep(25);
+            Run(() => Application.DoEvents());
+            return viewer;
         }
 
         public static void Close(ButtonAndViewer viewer) => Run(() => viewer.FindForm().Close());

@@ -1,0 +1,5 @@
+-- The user the code connects as (load as MariaDB's root: mariadb < db/user.sql)
+CREATE USER IF NOT EXISTS 'sa'@'localhost' IDENTIFIED BY 'PASSWORD_PLACEHOLDER';
+CREATE USER IF NOT EXISTS 'sa'@'127.0.0.1' IDENTIFIED BY 'PASSWORD_PLACEHOLDER';
+GRANT ALL PRIVILEGES ON *.* TO 'sa'@'localhost' WITH GRANT OPTION;
+GRANT ALL PRIVILEGES ON *.* TO 'sa'@'127.0.0.1' WITH GRANT OPTION;
