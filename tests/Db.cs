@@ -7,7 +7,9 @@ namespace PRIVATRA.Tests
     /// <summary>The test database: dranorix loaded anew from db/dranorix.sql, read and set by SQL.</summary>
     public static class Db
     {
-        private const string Server = "Server=127.0.0.1;User ID=sa;Password=PASSWORD_PLACEHOLDER;AllowUserVariables=true";
+        private static readonly string[] HostPort = (Environment.GetEnvironmentVariable("PRIVATRA_DB_SERVER") ?? "127.0.0.1").Split(':');
+        private static readonly string Server = "Server=" + HostPort[0] + ";Port=" + (HostPort.Length > 1 ? HostPort[1] : "3306") +
+            ";User ID=sa;Password=PASSWORD_PLACEHOLDER;AllowUserVariables=true";
 
         public static string Root
         {
