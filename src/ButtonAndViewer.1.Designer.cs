@@ -31,6 +31,7 @@ namespace PRIVATRA
             InitializeComponentPart20();
             InitializeComponentPart21();
             InitializeComponentPart22();
+            InitializeComponentPart23();
             InitializeComponentPart24();
             InitializeComponentPart25();
             InitializeComponentPart26();
