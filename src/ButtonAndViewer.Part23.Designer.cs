@@ -3,10 +3,16 @@ namespace PRIVATRA
     public partial class ButtonAndViewer
     {
         /// <summary>
-        /// Lays out the tools editor: the fields of groupBox1 (ATTREZZO) from where Part22 stops.
+        /// The pallet group of the tools editor has one label more than Part1 creates.
+        /// </summary>
+        private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel_pallet_classe;
+
+        /// <summary>
+        /// Lays out the tools editor: the fields of groupBox1 (ATTREZZO) from where Part22 stops and groupBox2 (PALLET).
         /// </summary>
         private void InitializeComponentPart23()
         {
+            this.autoLabel_pallet_classe = new Syncfusion.Windows.Forms.Tools.AutoLabel();
             // 
             // dateTimePickerAdv_dataingresso (continued from Part22)
             // 
@@ -382,6 +388,176 @@ namespace PRIVATRA
             this.titleLabel_attrezzo.TabIndex = 376;
             this.titleLabel_attrezzo.Text = "PROBLEMI DI COLLEGAMENTO CON IL DATABASE";
             this.titleLabel_attrezzo.Visible = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.autoLabel74);
+            this.groupBox2.Controls.Add(this.comboBoxAdv_utilizzo_pallet);
+            this.groupBox2.Controls.Add(this.autoLabel_pallet_classe);
+            this.groupBox2.Controls.Add(this.comboBoxAdv_attrezzo_pallet_classe);
+            this.groupBox2.Controls.Add(this.autoLabel19);
+            this.groupBox2.Controls.Add(this.dateTimePickerAdv_pallet_data_ingresso);
+            this.groupBox2.Controls.Add(this.autoLabel_pallet_in_magazzino);
+            this.groupBox2.Controls.Add(this.textBoxExt_pallet_presente_attrezzi);
+            this.groupBox2.Controls.Add(this.autoLabel16);
+            this.groupBox2.Controls.Add(this.textBoxExt_pallet_barcode);
+            this.groupBox2.Controls.Add(this.autoLabel18);
+            this.groupBox2.Controls.Add(this.textBoxExt_pallet_dimensione);
+            this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox2.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.groupBox2.Location = new System.Drawing.Point(3, 335);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(704, 92);
+            this.groupBox2.TabIndex = 288;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "PALLET";
+            // 
+            // autoLabel74
+            // 
+            this.autoLabel74.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel74.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel74.Location = new System.Drawing.Point(8, 32);
+            this.autoLabel74.Name = "autoLabel74";
+            this.autoLabel74.Size = new System.Drawing.Size(131, 20);
+            this.autoLabel74.TabIndex = 306;
+            this.autoLabel74.Text = "Utilizzo Pallet";
+            // 
+            // comboBoxAdv_utilizzo_pallet
+            // 
+            this.comboBoxAdv_utilizzo_pallet.BeforeTouchSize = new System.Drawing.Size(63, 28);
+            this.comboBoxAdv_utilizzo_pallet.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.comboBoxAdv_utilizzo_pallet.Items.AddRange(new object[] {
+            "SI",
+            "NO"});
+            this.comboBoxAdv_utilizzo_pallet.Location = new System.Drawing.Point(143, 26);
+            this.comboBoxAdv_utilizzo_pallet.Name = "comboBoxAdv_utilizzo_pallet";
+            this.comboBoxAdv_utilizzo_pallet.Size = new System.Drawing.Size(63, 28);
+            this.comboBoxAdv_utilizzo_pallet.TabIndex = 300;
+            // 
+            // autoLabel_pallet_classe
+            // 
+            this.autoLabel_pallet_classe.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel_pallet_classe.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel_pallet_classe.Location = new System.Drawing.Point(215, 32);
+            this.autoLabel_pallet_classe.Name = "autoLabel_pallet_classe";
+            this.autoLabel_pallet_classe.Size = new System.Drawing.Size(68, 20);
+            this.autoLabel_pallet_classe.TabIndex = 307;
+            this.autoLabel_pallet_classe.Text = "Classe";
+            // 
+            // comboBoxAdv_attrezzo_pallet_classe
+            // 
+            this.comboBoxAdv_attrezzo_pallet_classe.BeforeTouchSize = new System.Drawing.Size(63, 28);
+            this.comboBoxAdv_attrezzo_pallet_classe.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.comboBoxAdv_attrezzo_pallet_classe.Items.AddRange(new object[] {
+            "21",
+            "31",
+            "41",
+            "51",
+            "61"});
+            this.comboBoxAdv_attrezzo_pallet_classe.Location = new System.Drawing.Point(286, 26);
+            this.comboBoxAdv_attrezzo_pallet_classe.Name = "comboBoxAdv_attrezzo_pallet_classe";
+            this.comboBoxAdv_attrezzo_pallet_classe.Size = new System.Drawing.Size(63, 28);
+            this.comboBoxAdv_attrezzo_pallet_classe.TabIndex = 301;
+            this.comboBoxAdv_attrezzo_pallet_classe.SelectedIndexChanged += new System.EventHandler(this.comboBoxAdv_attrezzo_pallet_classe_SelectedIndexChanged);
+            // 
+            // autoLabel19
+            // 
+            this.autoLabel19.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel19.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel19.Location = new System.Drawing.Point(357, 32);
+            this.autoLabel19.Name = "autoLabel19";
+            this.autoLabel19.Size = new System.Drawing.Size(136, 20);
+            this.autoLabel19.TabIndex = 308;
+            this.autoLabel19.Text = "Data Ingresso";
+            // 
+            // dateTimePickerAdv_pallet_data_ingresso
+            // 
+            this.dateTimePickerAdv_pallet_data_ingresso.BorderColor = System.Drawing.Color.Empty;
+            this.dateTimePickerAdv_pallet_data_ingresso.CalendarForeColor = System.Drawing.SystemColors.ControlText;
+            this.dateTimePickerAdv_pallet_data_ingresso.CalendarSize = new System.Drawing.Size(189, 176);
+            this.dateTimePickerAdv_pallet_data_ingresso.CustomFormat = "dd/MM/yyyy HH:mm:ss";
+            this.dateTimePickerAdv_pallet_data_ingresso.DropDownImage = null;
+            this.dateTimePickerAdv_pallet_data_ingresso.DropDownNormalColor = System.Drawing.SystemColors.Control;
+            this.dateTimePickerAdv_pallet_data_ingresso.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dateTimePickerAdv_pallet_data_ingresso.ForeColor = System.Drawing.Color.Black;
+            this.dateTimePickerAdv_pallet_data_ingresso.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerAdv_pallet_data_ingresso.Location = new System.Drawing.Point(496, 29);
+            this.dateTimePickerAdv_pallet_data_ingresso.MetroColor = System.Drawing.Color.FromArgb(((int)(((byte)(22)))), ((int)(((byte)(165)))), ((int)(((byte)(220)))));
+            this.dateTimePickerAdv_pallet_data_ingresso.MinValue = new System.DateTime(((long)(0)));
+            this.dateTimePickerAdv_pallet_data_ingresso.Name = "dateTimePickerAdv_pallet_data_ingresso";
+            this.dateTimePickerAdv_pallet_data_ingresso.NullString = "";
+            this.dateTimePickerAdv_pallet_data_ingresso.ReadOnly = true;
+            this.dateTimePickerAdv_pallet_data_ingresso.ShowCheckBox = false;
+            this.dateTimePickerAdv_pallet_data_ingresso.Size = new System.Drawing.Size(201, 22);
+            this.dateTimePickerAdv_pallet_data_ingresso.TabIndex = 302;
+            this.dateTimePickerAdv_pallet_data_ingresso.Value = new System.DateTime(2021, 8, 5, 11, 28, 8, 196);
+            // 
+            // autoLabel_pallet_in_magazzino
+            // 
+            this.autoLabel_pallet_in_magazzino.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel_pallet_in_magazzino.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel_pallet_in_magazzino.Location = new System.Drawing.Point(8, 66);
+            this.autoLabel_pallet_in_magazzino.Name = "autoLabel_pallet_in_magazzino";
+            this.autoLabel_pallet_in_magazzino.Size = new System.Drawing.Size(126, 20);
+            this.autoLabel_pallet_in_magazzino.TabIndex = 309;
+            this.autoLabel_pallet_in_magazzino.Text = "In Magazzino";
+            this.autoLabel_pallet_in_magazzino.Click += new System.EventHandler(this.autoLabel_pallet_in_magazzino_Click);
+            // 
+            // textBoxExt_pallet_presente_attrezzi
+            // 
+            this.textBoxExt_pallet_presente_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_pallet_presente_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxExt_pallet_presente_attrezzi.Location = new System.Drawing.Point(143, 60);
+            this.textBoxExt_pallet_presente_attrezzi.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.textBoxExt_pallet_presente_attrezzi.Name = "textBoxExt_pallet_presente_attrezzi";
+            this.textBoxExt_pallet_presente_attrezzi.ReadOnly = true;
+            this.textBoxExt_pallet_presente_attrezzi.Size = new System.Drawing.Size(63, 26);
+            this.textBoxExt_pallet_presente_attrezzi.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.textBoxExt_pallet_presente_attrezzi.TabIndex = 303;
+            // 
+            // autoLabel16
+            // 
+            this.autoLabel16.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel16.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel16.Location = new System.Drawing.Point(215, 66);
+            this.autoLabel16.Name = "autoLabel16";
+            this.autoLabel16.Size = new System.Drawing.Size(82, 20);
+            this.autoLabel16.TabIndex = 310;
+            this.autoLabel16.Text = "Barcode";
+            // 
+            // textBoxExt_pallet_barcode
+            // 
+            this.textBoxExt_pallet_barcode.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_pallet_barcode.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxExt_pallet_barcode.Location = new System.Drawing.Point(300, 60);
+            this.textBoxExt_pallet_barcode.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.textBoxExt_pallet_barcode.Name = "textBoxExt_pallet_barcode";
+            this.textBoxExt_pallet_barcode.ReadOnly = true;
+            this.textBoxExt_pallet_barcode.Size = new System.Drawing.Size(70, 26);
+            this.textBoxExt_pallet_barcode.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.textBoxExt_pallet_barcode.TabIndex = 304;
+            // 
+            // autoLabel18
+            // 
+            this.autoLabel18.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel18.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel18.Location = new System.Drawing.Point(379, 66);
+            this.autoLabel18.Name = "autoLabel18";
+            this.autoLabel18.Size = new System.Drawing.Size(114, 20);
+            this.autoLabel18.TabIndex = 311;
+            this.autoLabel18.Text = "Dimensione";
+            // 
+            // textBoxExt_pallet_dimensione
+            // 
+            this.textBoxExt_pallet_dimensione.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_pallet_dimensione.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxExt_pallet_dimensione.Location = new System.Drawing.Point(496, 60);
+            this.textBoxExt_pallet_dimensione.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.textBoxExt_pallet_dimensione.Name = "textBoxExt_pallet_dimensione";
+            this.textBoxExt_pallet_dimensione.ReadOnly = true;
+            this.textBoxExt_pallet_dimensione.Size = new System.Drawing.Size(120, 26);
+            this.textBoxExt_pallet_dimensione.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.textBoxExt_pallet_dimensione.TabIndex = 305;
         }
     }
 }
