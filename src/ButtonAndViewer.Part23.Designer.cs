@@ -8,7 +8,8 @@ namespace PRIVATRA
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel_pallet_classe;
 
         /// <summary>
-        /// Lays out the tools editor: the fields of groupBox1 (ATTREZZO) from where Part22 stops and groupBox2 (PALLET).
+        /// Lays out the tools editor: the fields of groupBox1 (ATTREZZO) from where Part22 stops, groupBox2 (PALLET)
+        /// and groupBox3 (CELLA), up to where Part24 goes on.
         /// </summary>
         private void InitializeComponentPart23()
         {
@@ -558,6 +559,124 @@ namespace PRIVATRA
             this.textBoxExt_pallet_dimensione.Size = new System.Drawing.Size(120, 26);
             this.textBoxExt_pallet_dimensione.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
             this.textBoxExt_pallet_dimensione.TabIndex = 305;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.textBoxExt_magazzino_note_attrezzi);
+            this.groupBox3.Controls.Add(this.autoLabel27);
+            this.groupBox3.Controls.Add(this.textBoxExt_magazzino_classe_attrezzi);
+            this.groupBox3.Controls.Add(this.doubleTextBox_magazzino_cella_attrezzi);
+            this.groupBox3.Controls.Add(this.doubleTextBox_magazzino_piano_attrezzi);
+            this.groupBox3.Controls.Add(this.buttonAdv_nessuna_cella);
+            this.groupBox3.Controls.Add(this.textBoxExt_magazzino_stato_attrezzi);
+            this.groupBox3.Controls.Add(this.doubleTextBox_magazzino_lato_attrezzi);
+            this.groupBox3.Controls.Add(this.autoLabel24);
+            this.groupBox3.Controls.Add(this.autoLabel20);
+            this.groupBox3.Controls.Add(this.autoLabel21);
+            this.groupBox3.Controls.Add(this.autoLabel22);
+            this.groupBox3.Controls.Add(this.autoLabel23);
+            this.groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox3.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.groupBox3.Location = new System.Drawing.Point(3, 429);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(704, 96);
+            this.groupBox3.TabIndex = 289;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "CELLA";
+            // 
+            // textBoxExt_magazzino_note_attrezzi
+            // 
+            this.textBoxExt_magazzino_note_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_magazzino_note_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxExt_magazzino_note_attrezzi.Location = new System.Drawing.Point(175, 66);
+            this.textBoxExt_magazzino_note_attrezzi.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.textBoxExt_magazzino_note_attrezzi.Name = "textBoxExt_magazzino_note_attrezzi";
+            this.textBoxExt_magazzino_note_attrezzi.ReadOnly = true;
+            this.textBoxExt_magazzino_note_attrezzi.Size = new System.Drawing.Size(230, 26);
+            this.textBoxExt_magazzino_note_attrezzi.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.textBoxExt_magazzino_note_attrezzi.TabIndex = 301;
+            // 
+            // autoLabel27
+            // 
+            this.autoLabel27.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autoLabel27.ForeColor = System.Drawing.Color.Black;
+            this.autoLabel27.Location = new System.Drawing.Point(412, 72);
+            this.autoLabel27.Name = "autoLabel27";
+            this.autoLabel27.Size = new System.Drawing.Size(68, 20);
+            this.autoLabel27.TabIndex = 328;
+            this.autoLabel27.Text = "Classe";
+            // 
+            // textBoxExt_magazzino_classe_attrezzi
+            // 
+            this.textBoxExt_magazzino_classe_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_magazzino_classe_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxExt_magazzino_classe_attrezzi.Location = new System.Drawing.Point(483, 66);
+            this.textBoxExt_magazzino_classe_attrezzi.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.textBoxExt_magazzino_classe_attrezzi.Name = "textBoxExt_magazzino_classe_attrezzi";
+            this.textBoxExt_magazzino_classe_attrezzi.ReadOnly = true;
+            this.textBoxExt_magazzino_classe_attrezzi.Size = new System.Drawing.Size(48, 26);
+            this.textBoxExt_magazzino_classe_attrezzi.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.textBoxExt_magazzino_classe_attrezzi.TabIndex = 331;
+            // 
+            // doubleTextBox_magazzino_cella_attrezzi
+            // 
+            this.doubleTextBox_magazzino_cella_attrezzi.AllowNull = true;
+            this.doubleTextBox_magazzino_cella_attrezzi.BackGroundColor = System.Drawing.SystemColors.Window;
+            this.doubleTextBox_magazzino_cella_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.doubleTextBox_magazzino_cella_attrezzi.DoubleValue = 0D;
+            this.doubleTextBox_magazzino_cella_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.doubleTextBox_magazzino_cella_attrezzi.Location = new System.Drawing.Point(370, 28);
+            this.doubleTextBox_magazzino_cella_attrezzi.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.doubleTextBox_magazzino_cella_attrezzi.Name = "doubleTextBox_magazzino_cella_attrezzi";
+            this.doubleTextBox_magazzino_cella_attrezzi.NullString = "";
+            this.doubleTextBox_magazzino_cella_attrezzi.NumberDecimalDigits = ((byte)(0));
+            this.doubleTextBox_magazzino_cella_attrezzi.ReadOnly = true;
+            this.doubleTextBox_magazzino_cella_attrezzi.Size = new System.Drawing.Size(64, 26);
+            this.doubleTextBox_magazzino_cella_attrezzi.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.doubleTextBox_magazzino_cella_attrezzi.TabIndex = 327;
+            // 
+            // doubleTextBox_magazzino_piano_attrezzi
+            // 
+            this.doubleTextBox_magazzino_piano_attrezzi.AllowNull = true;
+            this.doubleTextBox_magazzino_piano_attrezzi.BackGroundColor = System.Drawing.SystemColors.Window;
+            this.doubleTextBox_magazzino_piano_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.doubleTextBox_magazzino_piano_attrezzi.DoubleValue = 0D;
+            this.doubleTextBox_magazzino_piano_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.doubleTextBox_magazzino_piano_attrezzi.Location = new System.Drawing.Point(125, 28);
+            this.doubleTextBox_magazzino_piano_attrezzi.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.doubleTextBox_magazzino_piano_attrezzi.Name = "doubleTextBox_magazzino_piano_attrezzi";
+            this.doubleTextBox_magazzino_piano_attrezzi.NullString = "";
+            this.doubleTextBox_magazzino_piano_attrezzi.NumberDecimalDigits = ((byte)(0));
+            this.doubleTextBox_magazzino_piano_attrezzi.ReadOnly = true;
+            this.doubleTextBox_magazzino_piano_attrezzi.Size = new System.Drawing.Size(64, 26);
+            this.doubleTextBox_magazzino_piano_attrezzi.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Default;
+            this.doubleTextBox_magazzino_piano_attrezzi.TabIndex = 326;
+            // 
+            // buttonAdv_nessuna_cella
+            // 
+            this.buttonAdv_nessuna_cella.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_nessuna_cella.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_nessuna_cella.BeforeTouchSize = new System.Drawing.Size(155, 32);
+            this.buttonAdv_nessuna_cella.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.ThickBevel;
+            this.buttonAdv_nessuna_cella.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_nessuna_cella.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_nessuna_cella.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_nessuna_cella.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_nessuna_cella.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_nessuna_cella.IsBackStageButton = false;
+            this.buttonAdv_nessuna_cella.Location = new System.Drawing.Point(540, 62);
+            this.buttonAdv_nessuna_cella.Name = "buttonAdv_nessuna_cella";
+            this.buttonAdv_nessuna_cella.Size = new System.Drawing.Size(155, 32);
+            this.buttonAdv_nessuna_cella.TabIndex = 310;
+            this.buttonAdv_nessuna_cella.Text = "NESSUNA CELLA";
+            this.buttonAdv_nessuna_cella.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_nessuna_cella.Visible = false;
+            this.buttonAdv_nessuna_cella.Click += new System.EventHandler(this.buttonAdv_nessuna_cella_Click);
+            // 
+            // textBoxExt_magazzino_stato_attrezzi
+            // 
+            this.textBoxExt_magazzino_stato_attrezzi.BeforeTouchSize = new System.Drawing.Size(399, 31);
+            this.textBoxExt_magazzino_stato_attrezzi.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         }
     }
 }
