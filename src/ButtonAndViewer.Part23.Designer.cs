@@ -3,17 +3,11 @@ namespace PRIVATRA
     public partial class ButtonAndViewer
     {
         /// <summary>
-        /// The pallet group of the tools editor has one label more than Part1 creates.
-        /// </summary>
-        private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel_pallet_classe;
-
-        /// <summary>
         /// Lays out the tools editor: the fields of groupBox1 (ATTREZZO) from where Part22 stops, groupBox2 (PALLET)
         /// and groupBox3 (CELLA), up to where Part24 goes on.
         /// </summary>
         private void InitializeComponentPart23()
         {
-            this.autoLabel_pallet_classe = new Syncfusion.Windows.Forms.Tools.AutoLabel();
             // 
             // dateTimePickerAdv_dataingresso (continued from Part22)
             // 
@@ -394,7 +388,6 @@ namespace PRIVATRA
             // 
             this.groupBox2.Controls.Add(this.autoLabel74);
             this.groupBox2.Controls.Add(this.comboBoxAdv_utilizzo_pallet);
-            this.groupBox2.Controls.Add(this.autoLabel_pallet_classe);
             this.groupBox2.Controls.Add(this.comboBoxAdv_attrezzo_pallet_classe);
             this.groupBox2.Controls.Add(this.autoLabel19);
             this.groupBox2.Controls.Add(this.dateTimePickerAdv_pallet_data_ingresso);
@@ -434,16 +427,6 @@ namespace PRIVATRA
             this.comboBoxAdv_utilizzo_pallet.Name = "comboBoxAdv_utilizzo_pallet";
             this.comboBoxAdv_utilizzo_pallet.Size = new System.Drawing.Size(63, 28);
             this.comboBoxAdv_utilizzo_pallet.TabIndex = 300;
-            // 
-            // autoLabel_pallet_classe
-            // 
-            this.autoLabel_pallet_classe.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.autoLabel_pallet_classe.ForeColor = System.Drawing.Color.Black;
-            this.autoLabel_pallet_classe.Location = new System.Drawing.Point(215, 32);
-            this.autoLabel_pallet_classe.Name = "autoLabel_pallet_classe";
-            this.autoLabel_pallet_classe.Size = new System.Drawing.Size(68, 20);
-            this.autoLabel_pallet_classe.TabIndex = 307;
-            this.autoLabel_pallet_classe.Text = "Classe";
             // 
             // comboBoxAdv_attrezzo_pallet_classe
             // 
