@@ -146,6 +146,9 @@ namespace System.Data.OleDb
                 using (StreamReader reader = new StreamReader(file))
                 {
                     string first = reader.ReadLine() ?? "";
+                    // mariadb-dump since 10.11.8 puts its sandbox-mode line before the header
+                    if (first.StartsWith("/*M!999999\\- enable the sandbox mode */"))
+                        first = reader.ReadLine() ?? "";
                     if (!first.StartsWith("-- MariaDB dump") && !first.StartsWith("-- MySQL dump"))
                         throw new InvalidDataException("'" + file + "' is not a backup of a database.");
                 }
