@@ -545,6 +545,8 @@ namespace PRIVATRA
         {
             // flag_panel is set before each panel is shown. Attrezzi_Magazzino reads only its last
             // value, so the final assignment in each branch chooses which data gets loaded.
+            Binding_Clear_Attrezzi();
+            Binding_Clear_Magazzino();
             if (imodalita == "attrezzi")
             {
                 //pannello MAGAZZINO

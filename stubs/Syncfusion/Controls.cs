@@ -2,6 +2,7 @@
 // Each control is the standard WinForms control it extends, with the extra members src/ calls.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -49,6 +50,24 @@ namespace Syncfusion.Windows.Forms
 
 namespace Syncfusion.Windows.Forms.Tools
 {
+    internal static class Edits
+    {
+        /// <summary>
+        /// A value that differs from the bound record's goes to the record at once: Mono's
+        /// CurrencyManager.EndCurrentEdit doesn't pull the controls' values, as .NET's does.
+        /// </summary>
+        internal static void Push(Control control, string property, object value)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                BindingManagerBase manager = binding.BindingManagerBase;
+                if (binding.PropertyName == property && manager != null && manager.Position >= 0 && manager.Position < manager.Count
+                    && manager.Current is DataRowView row && Convert.ToString(row[binding.BindingMemberInfo.BindingField]) != Convert.ToString(value))
+                    binding.WriteValue();
+            }
+        }
+    }
+
     public class AutoLabel : Label
     {
     }
@@ -62,6 +81,12 @@ namespace Syncfusion.Windows.Forms.Tools
         public Size BeforeTouchSize { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Edits.Push(this, "Text", Text);
+        }
     }
 
     /// <summary>A text box holding a number: DoubleValue is its text read as a number.</summary>
@@ -114,6 +139,12 @@ namespace Syncfusion.Windows.Forms.Tools
             BeginInvoke((Action)(() => ListControl.Visible = false));
         }
 
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Edits.Push(this, "Text", Text);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             e.Handled = ReadOnly;
@@ -140,6 +171,7 @@ namespace Syncfusion.Windows.Forms.Tools
                 isNullDate = value;
                 Format = DateTimePickerFormat.Custom;
                 base.CustomFormat = value ? " " : customFormat;
+                Edits.Push(this, "BindableValue", BindableValue);
             }
         }
 
@@ -179,6 +211,7 @@ namespace Syncfusion.Windows.Forms.Tools
                 IsNullDate = false;
             base.OnValueChanged(eventargs);
             BindableValueChanged?.Invoke(this, eventargs);
+            Edits.Push(this, "BindableValue", BindableValue);
         }
 
         public bool ReadOnly { get => !Enabled; set => Enabled = !value; }

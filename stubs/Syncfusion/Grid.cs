@@ -273,6 +273,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             EnableHeadersVisualStyles = false;
+            BindingContext = new BindingContext();
         }
 
         public GridTableDescriptor TableDescriptor { get; }
