@@ -147,6 +147,40 @@ namespace PRIVATRA.Tests
         }
 
         [Fact]
+        public void InMaintenanceAToolOutOfTheWarehouseIsAssociatedWithACellOrWithNone()
+        {
+            Db.Reset();
+            Db.Exec("insert into attrezzi (attrezzo_part_number, attrezzo_barcode, attrezzo_n_c, attrezzo_presente, utilizzo_pallet, " +
+                    "pallet_presente, pallet_classe, magazzino_piano, magazzino_lato, magazzino_cella, magazzino_classe) values ('PN', 'B1', 1, 'NO', 'NO', 'NO', '21', 0, 0, 0, '0')");
+            ButtonAndViewer viewer = Ui.Open();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    viewer.tipo_missione = 4;
+                    Ui.Field<ButtonAdv>(viewer, "buttonAdv_seleziona_celle").PerformClick();
+                    Cell(viewer, 1, 1, 3).PerformClick();
+                });
+                var associating = Ui.Start(() => Ui.Field<ButtonAdv>(viewer, "buttonAdv_associa_cella").PerformClick());
+                Assert.Equal("CAMBIARE ASSOCIAZIONE CELLA ALL'ATTREZZO ?", Ui.Answer("Yes"));
+                Assert.Equal("SICURO ?", Ui.Answer("Yes"));
+                Ui.Wait(associating);
+                Assert.Equal("1/1/3", Db.Scalar("select concat(magazzino_piano, '/', magazzino_lato, '/', magazzino_cella) from attrezzi"));
+
+                Ui.Run(() =>
+                {
+                    Ui.Field<ButtonAdv>(viewer, "buttonAdv_nessuna_cella").PerformClick();
+                    Ui.Field<ToolStripButton>(viewer, "toolStripButton_Registra").PerformClick();
+                });
+                Assert.Equal("0/0/0", Db.Scalar("select concat(magazzino_piano, '/', magazzino_lato, '/', magazzino_cella) from attrezzi"));
+            }
+            finally
+            {
+                Ui.Close(viewer);
+            }
+        }
+
+        [Fact]
         public void ScriviLogAppendsDatedLinesToTheTechnicalLog()
         {
             string log = Path.Combine(Path.GetTempPath(), "tecnico-test.txt");
