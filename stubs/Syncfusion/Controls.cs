@@ -10,7 +10,7 @@ namespace Syncfusion.Drawing
 {
     public enum GradientStyle { None, Vertical, Horizontal, Diagonal }
 
-    /// <summary>A fill: a gradient of two colours, drawn here as its first colour.</summary>
+    /// <summary>A fill: a gradient of two colours (the grid draws it).</summary>
     public class BrushInfo
     {
         public BrushInfo(GradientStyle style, Color color1, Color color2)

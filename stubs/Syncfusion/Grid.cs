@@ -1,12 +1,14 @@
 // Stand-in for the Syncfusion grouping grid that src/ uses (the library can't be had here), built
 // on the standard DataGridView: it shows the rows of its DataSource under the header texts and
-// widths the code sets (width 0 hides a column), lets the user select one record at a time,
-// reports it through SelectedRecordsChanged and Table.CurrentRecord, and asks QueryCellStyleInfo
-// for the style of each header and record cell.
+// widths the code sets (width 0 hides a column), follows the current record of the bound list,
+// lets the user select one record at a time, reports it through SelectedRecordsChanged and
+// Table.CurrentRecord, and asks QueryCellStyleInfo for the style of each header and record cell
+// as it draws it.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Syncfusion.Drawing;
 using Syncfusion.Grouping;
@@ -77,14 +79,14 @@ namespace Syncfusion.Windows.Forms.Grid
             return copy;
         }
 
-        internal void ApplyTo(DataGridViewCellStyle style, Font baseFont)
+        internal void ApplyTo(DataGridViewCellStyle style, Font font)
         {
             Color back = Interior != null ? Interior.BackColor : BackColor;
             if (!back.IsEmpty)
                 style.BackColor = back;
             if (!TextColor.IsEmpty)
                 style.ForeColor = TextColor;
-            style.Font = new Font(baseFont, Font.FontStyle);
+            style.Font = font;
             if (HorizontalAlignment == GridHorizontalAlignment.Center)
                 style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             else if (HorizontalAlignment == GridHorizontalAlignment.Right)
@@ -142,14 +144,17 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
     public class GridTableDescriptor
     {
+        private readonly GridGroupingControl grid;
+
         internal GridTableDescriptor(GridGroupingControl grid)
         {
+            this.grid = grid;
             Columns = new GridColumnDescriptorCollection(grid);
         }
 
-        public bool AllowEdit { get; set; }
-        public bool AllowNew { get; set; }
-        public bool AllowRemove { get; set; }
+        public bool AllowEdit { get => !grid.ReadOnly; set => grid.ReadOnly = !value; }
+        public bool AllowNew { get => grid.AllowUserToAddRows; set => grid.AllowUserToAddRows = value; }
+        public bool AllowRemove { get => grid.AllowUserToDeleteRows; set => grid.AllowUserToDeleteRows = value; }
         public GridColumnDescriptorCollection Columns { get; }
         public event SelectedRecordsChangedEventHandler SelectedRecordsChanged;
 
@@ -167,7 +172,16 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         public int DefaultCaptionRowHeight { get; set; }
         public int DefaultColumnHeaderRowHeight { get => grid.ColumnHeadersHeight; set => grid.ColumnHeadersHeight = value; }
-        public int DefaultRecordRowHeight { get => grid.RowTemplate.Height; set => grid.RowTemplate.Height = value; }
+        public int DefaultRecordRowHeight
+        {
+            get => grid.RowTemplate.Height;
+            set
+            {
+                grid.RowTemplate.Height = value;
+                foreach (DataGridViewRow row in grid.Rows)
+                    row.Height = value;
+            }
+        }
 
         public Record CurrentRecord
         {
@@ -181,7 +195,19 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
     public class GridTableOptions
     {
-        public SelectionMode ListBoxSelectionMode { get; set; }
+        private readonly GridGroupingControl grid;
+
+        internal GridTableOptions(GridGroupingControl grid)
+        {
+            this.grid = grid;
+        }
+
+        /// <summary>One: one record selectable at a time.</summary>
+        public SelectionMode ListBoxSelectionMode
+        {
+            get => grid.MultiSelect ? SelectionMode.MultiExtended : SelectionMode.One;
+            set => grid.MultiSelect = value == SelectionMode.MultiSimple || value == SelectionMode.MultiExtended;
+        }
     }
 
     public class GridModelOptions
@@ -209,23 +235,13 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             this.grid = grid;
         }
 
-        /// <summary>The current record, counted from 1.</summary>
+        /// <summary>Moves the current record (counted from 1) of the bound list; the grid follows it.</summary>
         public int CurrentRecord
         {
-            get => grid.CurrentRow == null ? 0 : grid.CurrentRow.Index + 1;
             set
             {
-                if (value < 1 || value > grid.Rows.Count)
-                    return;
-                DataGridViewRow row = grid.Rows[value - 1];
-                foreach (DataGridViewCell cell in row.Cells)
-                {
-                    if (cell.Visible)
-                    {
-                        grid.CurrentCell = cell;
-                        break;
-                    }
-                }
+                if (grid.Manager != null)
+                    grid.Manager.Position = value - 1;
             }
         }
     }
@@ -258,26 +274,27 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
     public class GridGroupingControl : DataGridView
     {
-        private int selectedIndex = -1;
-        private bool binding;
+        private readonly Dictionary<FontStyle, Font> fonts = new Dictionary<FontStyle, Font>();
+        private object source;
+        private int binding;
+        private bool checking;
+        private DataRow reported;
 
         public GridGroupingControl()
         {
             TableDescriptor = new GridTableDescriptor(this);
             Table = new GridTable(this);
             RecordNavigationControl = new GridRecordNavigationControl(this);
-            ReadOnly = true;
-            AllowUserToAddRows = false;
-            AllowUserToDeleteRows = false;
-            RowHeadersVisible = false;
+            TableOptions = new GridTableOptions(this);
             MultiSelect = false;
+            RowHeadersWidth = 24;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             EnableHeadersVisualStyles = false;
         }
 
         public GridTableDescriptor TableDescriptor { get; }
         public GridTable Table { get; }
-        public GridTableOptions TableOptions { get; } = new GridTableOptions();
+        public GridTableOptions TableOptions { get; }
         public GridTableModel TableModel { get; } = new GridTableModel();
         public GridAppearance Appearance { get; } = new GridAppearance();
         public GridRecordNavigationControl RecordNavigationControl { get; }
@@ -287,24 +304,54 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         public string VersionInfo { get; set; }
         public event GridTableCellStyleInfoEventHandler QueryCellStyleInfo;
 
-        /// <summary>Binding a new source selects no record.</summary>
+        /// <summary>
+        /// The list whose rows the grid shows, bound only while the grid is visible (Mono's
+        /// DataGridView throws when the list's position moves while it has no room to show a row,
+        /// as when hidden at its designer size). A binding selects no record.
+        /// </summary>
         public new object DataSource
         {
-            get => base.DataSource;
+            get => source;
             set
             {
-                binding = true;
-                try
-                {
-                    base.DataSource = value;
-                    ClearSelection();
-                }
-                finally
-                {
-                    binding = false;
-                }
+                source = value;
+                Bind();
             }
         }
+
+        internal CurrencyManager Manager => source == null || BindingContext == null ? null : (CurrencyManager)BindingContext[source];
+
+        private void Bind()
+        {
+            object shown = Visible ? source : null;
+            if (base.DataSource != shown)
+                Rebinding(() => base.DataSource = shown);
+        }
+
+        private void Rebinding(Action bind)
+        {
+            binding++;
+            try
+            {
+                bind();
+                ClearSelection();
+                reported = null;
+            }
+            finally
+            {
+                binding--;
+            }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            Bind();
+        }
+
+        protected override void OnHandleCreated(EventArgs e) => Rebinding(() => base.OnHandleCreated(e));
+
+        protected override void OnBindingContextChanged(EventArgs e) => Rebinding(() => base.OnBindingContextChanged(e));
 
         internal void ApplyColumn(GridColumnDescriptor descriptor)
         {
@@ -318,10 +365,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 if (descriptor.Width > 0)
                     column.Width = descriptor.Width;
             }
-            GridStyleInfo style = new GridStyleInfo { Text = column.HeaderText };
-            QueryCellStyleInfo?.Invoke(this, new GridTableCellStyleInfoEventArgs(
-                new GridTableCellStyleInfoIdentity(GridTableCellType.ColumnHeaderCell, descriptor), style));
-            style.ApplyTo(column.HeaderCell.Style, Font);
         }
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
@@ -329,39 +372,61 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             base.OnDataBindingComplete(e);
             foreach (GridColumnDescriptor descriptor in TableDescriptor.Columns.All)
                 ApplyColumn(descriptor);
-            if (binding)
-                ClearSelection();
         }
 
-        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        /// <summary>Asks QueryCellStyleInfo for the style of each header and record cell as it is drawn.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
-            base.OnCellFormatting(e);
-            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            base.OnCellPainting(e);
+            if (e.ColumnIndex < 0)
                 return;
             bool alternate = e.RowIndex % 2 == 1;
-            GridStyleInfo style = (alternate ? Appearance.AlternateRecordFieldCell : Appearance.RecordFieldCell).Copy(Convert.ToString(e.Value));
+            GridTableCellType type = e.RowIndex == -1 ? GridTableCellType.ColumnHeaderCell
+                : alternate ? GridTableCellType.AlternateRecordFieldCell : GridTableCellType.RecordFieldCell;
+            GridStyleInfo style = (type == GridTableCellType.ColumnHeaderCell ? new GridStyleInfo()
+                : alternate ? Appearance.AlternateRecordFieldCell : Appearance.RecordFieldCell).Copy(Convert.ToString(e.FormattedValue));
             GridColumnDescriptor column = TableDescriptor.Columns[Columns[e.ColumnIndex].DataPropertyName];
-            QueryCellStyleInfo?.Invoke(this, new GridTableCellStyleInfoEventArgs(new GridTableCellStyleInfoIdentity(
-                alternate ? GridTableCellType.AlternateRecordFieldCell : GridTableCellType.RecordFieldCell, column), style));
-            style.ApplyTo(e.CellStyle, Font);
+            QueryCellStyleInfo?.Invoke(this, new GridTableCellStyleInfoEventArgs(new GridTableCellStyleInfoIdentity(type, column), style));
+            style.ApplyTo(e.CellStyle, StyleFont(style.Font.FontStyle));
+            if (style.Interior == null || (e.State & DataGridViewElementStates.Selected) != 0)
+                return;
+            using (LinearGradientBrush brush = new LinearGradientBrush(e.CellBounds, style.Interior.BackColor, style.Interior.GradientColor,
+                style.Interior.GradientStyle == GradientStyle.Horizontal ? 0f : style.Interior.GradientStyle == GradientStyle.Diagonal ? 45f : 90f))
+                e.Graphics.FillRectangle(brush, e.CellBounds);
+            e.Paint(e.ClipBounds, e.PaintParts & ~(DataGridViewPaintParts.Background | DataGridViewPaintParts.SelectionBackground));
+            e.Handled = true;
+        }
+
+        private Font StyleFont(FontStyle fontStyle)
+        {
+            if (!fonts.TryGetValue(fontStyle, out Font font))
+                fonts[fontStyle] = font = new Font(base.Font, fontStyle);
+            return font;
         }
 
         /// <summary>
-        /// One SelectedRecordsChanged for the record that leaves the selection and one for the record
-        /// that joins it; while a new source binds, only the leaving one.
+        /// Each record the user selects raises SelectedRecordsChanged twice, as single selection
+        /// clears the selection and then adds the record; a binding drops the selection and raises
+        /// none. The events come once the DataGridView has finished the click or key: a handler
+        /// that rebinds the grid in the middle of it would have Mono select the old row index
+        /// again in the new rows.
         /// </summary>
         protected override void OnSelectionChanged(EventArgs e)
         {
             base.OnSelectionChanged(e);
-            int index = SelectedRows.Count > 0 ? SelectedRows[0].Index : -1;
-            if (index == selectedIndex)
+            if (binding > 0 || checking || !IsHandleCreated)
                 return;
-            int previous = selectedIndex;
-            selectedIndex = binding ? -1 : index;
-            if (previous >= 0)
+            checking = true;
+            BeginInvoke((Action)(() =>
+            {
+                checking = false;
+                DataRow record = (SelectedRows.Count > 0 ? SelectedRows[0].DataBoundItem as DataRowView : null)?.Row;
+                if (record == null || record == reported)
+                    return;
+                reported = record;
                 TableDescriptor.RaiseSelectedRecordsChanged(this);
-            if (selectedIndex >= 0)
                 TableDescriptor.RaiseSelectedRecordsChanged(this);
+            }));
         }
     }
 }
