@@ -8,19 +8,18 @@ namespace PRIVATRA.Tests
 {
     public class GridTests
     {
+        /// <summary>Clicks a toolbar button or a button of the control.</summary>
         private static void Press(ButtonAndViewer viewer, string name) => Ui.Run(() =>
         {
-            object button = typeof(ButtonAndViewer).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer);
-            if (button is ToolStripButton tool)
-                tool.PerformClick();
-            else
-                ((Button)button).PerformClick();
+            object button = Ui.Field<object>(viewer, name);
+            (button as ToolStripButton)?.PerformClick();
+            (button as Button)?.PerformClick();
         });
 
         private static string[] Headers(DataGridView grid) =>
             grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
 
-        /// <summary>The colour drawn at the middle of a record row's first shown cell, or of the header.</summary>
+        /// <summary>The colour the grid draws near the left of a row's first shown cell (row -1: its header).</summary>
         private static Color Drawn(DataGridView grid, int row)
         {
             using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
@@ -42,10 +41,12 @@ namespace PRIVATRA.Tests
             try
             {
                 GridGroupingControl tools = Ui.Field<GridGroupingControl>(viewer, "Grid_Elenco_Attrezzi");
+                Press(viewer, "toolStripButton_Successivo");
                 Press(viewer, "toolStripButton_Elenco");
                 Ui.Run(() =>
                 {
                     Assert.True(tools.Visible);
+                    Assert.Equal(1, tools.CurrentRow.Index);
                     Assert.Equal(new[] { "P.Number", "BarCode", "Desc.", "N.Figli" }, Headers(tools).Take(4));
                     Assert.DoesNotContain("key_key", tools.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.DataPropertyName));
                     Assert.Equal(new[] { "B1", "B2", "B3" }, tools.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["attrezzo_barcode"].Value));
@@ -54,8 +55,6 @@ namespace PRIVATRA.Tests
                 });
                 Press(viewer, "toolStripButton_Ultimo");
                 Assert.Equal(2, Ui.Run(() => tools.CurrentRow.Index));
-                Press(viewer, "toolStripButton_Precedente");
-                Assert.Equal(1, Ui.Run(() => tools.CurrentRow.Index));
                 Press(viewer, "toolStripButton_Elenco");
                 Assert.False(Ui.Run(() => tools.Visible));
 
