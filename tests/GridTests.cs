@@ -19,14 +19,14 @@ namespace PRIVATRA.Tests
         private static string[] Headers(DataGridView grid) =>
             grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
 
-        /// <summary>The colour the grid draws near the left of a row's first shown cell (row -1: its header).</summary>
+        /// <summary>The colour the grid draws near the right of a row's first shown cell, past its text (row -1: its header).</summary>
         private static Color Drawn(DataGridView grid, int row)
         {
             using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
             {
                 grid.DrawToBitmap(bitmap, new Rectangle(0, 0, grid.Width, grid.Height));
                 Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false);
-                return bitmap.GetPixel(cell.X + 2, cell.Y + cell.Height / 2);
+                return bitmap.GetPixel(cell.Right - 3, cell.Y + cell.Height / 2);
             }
         }
 
@@ -58,7 +58,10 @@ namespace PRIVATRA.Tests
                 Press(viewer, "toolStripButton_Elenco");
                 Assert.False(Ui.Run(() => tools.Visible));
 
+                // the cells list opens on the tool's cell; an empty search lists them all
                 Press(viewer, "buttonAdv_switch");
+                Press(viewer, "toolStripButton_Cerca");
+                Press(viewer, "toolStripButton_Applica");
                 Press(viewer, "toolStripButton_Elenco");
                 GridGroupingControl cells = Ui.Field<GridGroupingControl>(viewer, "Grid_Elenco_Magazzino");
                 Ui.Run(() =>

@@ -290,7 +290,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             RowHeadersWidth = 24;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             EnableHeadersVisualStyles = false;
-            BindingContext = new BindingContext();
         }
 
         public GridTableDescriptor TableDescriptor { get; }
