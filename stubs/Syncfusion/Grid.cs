@@ -166,8 +166,8 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         }
 
         public int DefaultCaptionRowHeight { get; set; }
-        public int DefaultColumnHeaderRowHeight { get => grid.ColumnHeadersHeight; set => grid.ColumnHeadersHeight = value; }
-        public int DefaultRecordRowHeight { get => grid.RowTemplate.Height; set => grid.RowTemplate.Height = value; }
+        public int DefaultColumnHeaderRowHeight { get => grid.ColumnHeadersHeight; set { grid.ColumnHeadersHeight = value; grid.KeepOneRow(); } }
+        public int DefaultRecordRowHeight { get => grid.RowTemplate.Height; set { grid.RowTemplate.Height = value; grid.KeepOneRow(); } }
 
         public Record CurrentRecord
         {
@@ -273,7 +273,15 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             EnableHeadersVisualStyles = false;
+            KeepOneRow();
         }
+
+        /// <summary>
+        /// Mono's DataGridView throws when its current record moves while not one whole row fits
+        /// in it (a hidden grid at its designer size): the grid keeps room for the header and a row.
+        /// </summary>
+        internal void KeepOneRow() =>
+            MinimumSize = new Size(0, ColumnHeadersHeight + RowTemplate.Height + SystemInformation.HorizontalScrollBarHeight + 4);
 
         public GridTableDescriptor TableDescriptor { get; }
         public GridTable Table { get; }
