@@ -503,6 +503,9 @@ namespace PRIVATRA
     "      piano = " + piano + " and  lato = " + lato + " and  cella = " + cella +
     " and  pallet_presente = 'NO' and attrezzo_presente = 'NO' and stato = 'ABILITATA'", Dbase_Connessione_Database).ExecuteScalar()) == 0)
             {
+                // Unchecked first, so that checking it searches a free cell even when class 21 is
+                // still checked from the last intake.
+                radioButton1.Checked = false;
                 radioButton1.Checked = true;
                 return;
             }
