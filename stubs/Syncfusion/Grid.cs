@@ -324,6 +324,11 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             style.ApplyTo(column.HeaderCell.Style, Font);
         }
 
+        /// <summary>While not one record fits (the grid keeps its designer size, 42x10, until Elenco
+        /// sizes it) no record becomes current: Mono's DataGridView fails scrolling to it.</summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick) =>
+            (rowIndex < 0 || DisplayedRowCount(false) > 0) && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
