@@ -53,11 +53,70 @@ namespace Syncfusion.Windows.Forms.Tools
     {
     }
 
+    /// <summary>
+    /// A bound field as .NET's CurrencyManager keeps it, where Mono's does not: .NET's
+    /// EndCurrentEdit first pulls the fields into the record (Mono's does not, so a value typed and
+    /// not yet validated, as a toolbar click takes no focus, would be lost), and .NET shows a change
+    /// of the current record in its fields (Mono's only while an edit is open).
+    /// </summary>
+    internal static class BoundField
+    {
+        /// <summary>The field reads its record again when the record changes.</summary>
+        public static void Follow(Control field)
+        {
+            field.DataBindings.CollectionChanged += (sender, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding && binding.DataSource is IBindingList list)
+                    list.ListChanged += (source, change) =>
+                    {
+                        if (change.ListChangedType == ListChangedType.ItemChanged && field.DataBindings[binding.PropertyName] == binding
+                            && binding.BindingManagerBase?.Position == change.NewIndex)
+                            binding.ReadValue();
+                    };
+            };
+        }
+
+        /// <summary>The field writes its value through its bindings as it changes, unless it only
+        /// shows the record's own value; a value the column can't take stays in the field alone,
+        /// as .NET's validation leaves it.</summary>
+        public static void Write(Control field, object shown)
+        {
+            foreach (Binding binding in field.DataBindings)
+            {
+                BindingManagerBase manager = binding.BindingManagerBase;
+                if (manager == null || manager.Position < 0 || manager.Position >= manager.Count)
+                    continue;
+                object record = manager.Current;
+                object value = TypeDescriptor.GetProperties(record).Find(binding.BindingMemberInfo.BindingField, true)?.GetValue(record);
+                if (Equals(shown, value) || (shown is string text && text == Convert.ToString(value)))
+                    continue;
+                try
+                {
+                    binding.WriteValue();
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+    }
+
     public class TextBoxExt : TextBox, ISupportInitialize
     {
         public enum theme { Default, Metro }
 
+        public TextBoxExt()
+        {
+            BoundField.Follow(this);
+        }
+
         public theme Style { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            BoundField.Write(this, Text);
+        }
         public Color Metrocolor { get; set; }
         public Size BeforeTouchSize { get; set; }
         public void BeginInit() { }
@@ -90,6 +149,7 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public ComboBoxAdv()
         {
+            BoundField.Follow(this);
             ListControl = new DropDownList();
         }
 
@@ -98,6 +158,24 @@ namespace Syncfusion.Windows.Forms.Tools
         public DropDownList ListControl { get; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Mono's combo box raises no TextChanged when the text set names the item
+        /// already selected.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                BoundField.Write(this, base.Text);
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            BoundField.Write(this, Text);
+        }
 
         protected override void OnDropDown(EventArgs e)
         {
@@ -131,6 +209,11 @@ namespace Syncfusion.Windows.Forms.Tools
     public class DateTimePickerAdv : DateTimePicker, ISupportInitialize
     {
         private bool isNullDate;
+
+        public DateTimePickerAdv()
+        {
+            BoundField.Follow(this);
+        }
 
         public bool IsNullDate
         {
@@ -179,6 +262,7 @@ namespace Syncfusion.Windows.Forms.Tools
                 IsNullDate = false;
             base.OnValueChanged(eventargs);
             BindableValueChanged?.Invoke(this, eventargs);
+            BoundField.Write(this, BindableValue);
         }
 
         public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
