@@ -3,7 +3,8 @@
 // takes the place of System.Data's, and hands on to MariaDB through MySqlConnector. It reads the
 // connection string the code builds; the environment variable PRIVATRA_DB_SERVER (host[:port])
 // points the code's fixed server name at this machine. It keeps the positional ? parameters, runs
-// the session with IGNORE_SPACE so that "count (*)" parses, and carries out the T-SQL statements
+// the session with IGNORE_SPACE so that "count (*)" parses, writes SQL Server's date literal
+// 'yyyyMMdd HH:mm:ss' as MariaDB reads it, and carries out the T-SQL statements
 // BACKUP DATABASE … TO DISK, RESTORE DATABASE … FROM DISK (with mariadb-dump and mariadb) and
 // ALTER DATABASE … SET SINGLE_USER; a Windows drive path there maps under PRIVATRA_DRIVE_ROOT.
 using System.Collections.Generic;
@@ -112,6 +113,8 @@ namespace System.Data.OleDb
         private static readonly Regex Backup = new Regex(@"^\s*BACKUP\s+DATABASE\s*\[?(\w+)\]?\s*TO\s+DISK\s*=\s*'((?:[^']|'')*)'", RegexOptions.IgnoreCase);
         private static readonly Regex Restore = new Regex(@"^\s*RESTORE\s+DATABASE\s*\[?(\w+)\]?\s*FROM\s+DISK\s*=\s*'((?:[^']|'')*)'", RegexOptions.IgnoreCase);
         private static readonly Regex SingleUser = new Regex(@"^\s*ALTER\s+DATABASE\s+\[?\w+\]?\s+SET\s+(SINGLE|MULTI)_USER\b", RegexOptions.IgnoreCase);
+        // SQL Server's unseparated date and time literal, 'yyyyMMdd HH:mm:ss', which MariaDB can't read
+        private static readonly Regex DateLiteral = new Regex(@"'(\d{4})(\d{2})(\d{2}) (\d{2}:\d{2}:\d{2})'");
 
         public OleDbCommand()
         {
@@ -168,13 +171,14 @@ namespace System.Data.OleDb
                 return command.ExecuteScalar();
         }
 
-        /// <summary>The command on MariaDB: each ? outside a quoted text becomes the next parameter.</summary>
+        /// <summary>The command on MariaDB: each ? outside a quoted text becomes the next parameter;
+        /// a date literal takes MariaDB's form.</summary>
         internal MySqlCommand Create()
         {
             StringBuilder text = new StringBuilder();
             bool quoted = false;
             int next = 0;
-            foreach (char c in CommandText)
+            foreach (char c in DateLiteral.Replace(CommandText, "'$1-$2-$3 $4'"))
             {
                 if (c == '\'')
                     quoted = !quoted;
