@@ -315,7 +315,6 @@ namespace PRIVATRA
                     {
                         Team_Dataset_Attrezzi_Apri("", "");
                         Binding_Add_Attrezzi();
-                        Toolbar_Stato_Attrezzi = Toolbar_Stato_Attrezzi_Precedente;
                         Aggiorna_Toolbar_Attrezzi();
                     }
                 }
@@ -356,7 +355,6 @@ namespace PRIVATRA
                     {
                         Team_Dataset_Magazzino_Apri("", "");
                         Binding_Add_Magazzino();
-                        Toolbar_Stato_Magazzino = Toolbar_Stato_Magazzino_Precedente;
                         Aggiorna_Toolbar_Magazzino();
                     }
                 }
