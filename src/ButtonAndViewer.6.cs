@@ -402,7 +402,9 @@ namespace PRIVATRA
                 manager_Attrezzi.EndCurrentEdit();
                 OleDbCommandBuilder Dbase_objCmdBuilder_Attrezzi = new OleDbCommandBuilder(Dbase_objAdapter_Attrezzi);
                 Dbase_objAdapter_Attrezzi.Update(Dbase_objDataSet_Attrezzi.Tables[0]);
-                Team_Dataset_Attrezzi_Apri(mem_where_attrezzi, "");
+                Binding_Clear_Attrezzi();
+                Team_Dataset_Attrezzi_Apri(memo_sql_attrezzi, "");
+                Binding_Add_Attrezzi();
             }
             /********************************************************************************/
             /********************************** PANEL MAGAZZINO **************************ELIMINA**/
