@@ -525,6 +525,7 @@ namespace PRIVATRA
 
                     Team_Dataset_Attrezzi_Apri(par_where, "");
                     Binding_Add_Attrezzi();
+                    Operazione_Recordset = "";
 
 
                 }
