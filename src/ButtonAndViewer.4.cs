@@ -141,15 +141,14 @@ private bool Controlla_Registra_Attrezzi(string operazione) {
                 }
                 // All stored values below come from the data-set row at the binding manager's
                 // position, so they reflect the record as loaded, not the edits on screen.
-                string attrezzo_barcode = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["attrezzo_barcode"].ToString();
+                string attrezzo_barcode = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["attrezzo_barcode", System.Data.DataRowVersion.Original].ToString();
                 string magazzino_classe = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_classe"].ToString();
                 string attrezzo_presente = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["attrezzo_presente"].ToString();
                 string pallet_presente = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["pallet_presente"].ToString();
                 OleDbCommand comando_classe = new OleDbCommand("select pallet_classe from attrezzi where attrezzo_barcode = ?", Dbase_Connessione_Database);
                 comando_classe.Parameters.AddWithValue("@attrezzo_barcode", attrezzo_barcode);
-                // The stored class is read back from the database by the barcode of the current
-                // row, not from the form, so it is the value before this edit; ExecuteScalar
-                // returns null when no row matches and ToString then throws.
+                // The stored class is read back from the database by the barcode the current row
+                // was loaded with, not from the form, so it is the value before this edit.
                 string pallet_classe2 = comando_classe.ExecuteScalar().ToString();
                 string attrezzo_pallet_classe = comboBoxAdv_attrezzo_pallet_classe.Text;
                 string magazzino_piano = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_piano"].ToString();
