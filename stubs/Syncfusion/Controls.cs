@@ -61,18 +61,22 @@ namespace Syncfusion.Windows.Forms.Tools
     /// </summary>
     internal static class BoundField
     {
-        /// <summary>The field reads its record again when the record changes.</summary>
+        /// <summary>The field reads its record again when the record changes (while it keeps the binding).</summary>
         public static void Follow(Control field)
         {
             field.DataBindings.CollectionChanged += (sender, e) =>
             {
-                if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding && binding.DataSource is IBindingList list)
-                    list.ListChanged += (source, change) =>
-                    {
-                        if (change.ListChangedType == ListChangedType.ItemChanged && field.DataBindings[binding.PropertyName] == binding
-                            && binding.BindingManagerBase?.Position == change.NewIndex)
-                            binding.ReadValue();
-                    };
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding binding) || !(binding.DataSource is IBindingList list))
+                    return;
+                ListChangedEventHandler follow = null;
+                follow = (source, change) =>
+                {
+                    if (field.DataBindings[binding.PropertyName] != binding)
+                        list.ListChanged -= follow;
+                    else if (change.ListChangedType == ListChangedType.ItemChanged && binding.BindingManagerBase?.Position == change.NewIndex)
+                        binding.ReadValue();
+                };
+                list.ListChanged += follow;
             };
         }
 
