@@ -315,7 +315,6 @@ namespace PRIVATRA
                     {
                         Team_Dataset_Attrezzi_Apri("", "");
                         Binding_Add_Attrezzi();
-                        Toolbar_Stato_Attrezzi = Toolbar_Stato_Attrezzi_Precedente;
                         Aggiorna_Toolbar_Attrezzi();
                     }
                 }
@@ -356,7 +355,6 @@ namespace PRIVATRA
                     {
                         Team_Dataset_Magazzino_Apri("", "");
                         Binding_Add_Magazzino();
-                        Toolbar_Stato_Magazzino = Toolbar_Stato_Magazzino_Precedente;
                         Aggiorna_Toolbar_Magazzino();
                     }
                 }
@@ -404,7 +402,9 @@ namespace PRIVATRA
                 manager_Attrezzi.EndCurrentEdit();
                 OleDbCommandBuilder Dbase_objCmdBuilder_Attrezzi = new OleDbCommandBuilder(Dbase_objAdapter_Attrezzi);
                 Dbase_objAdapter_Attrezzi.Update(Dbase_objDataSet_Attrezzi.Tables[0]);
-                Team_Dataset_Attrezzi_Apri(mem_where_attrezzi, "");
+                Binding_Clear_Attrezzi();
+                Team_Dataset_Attrezzi_Apri(memo_sql_attrezzi, "");
+                Binding_Add_Attrezzi();
             }
             /********************************************************************************/
             /********************************** PANEL MAGAZZINO **************************ELIMINA**/

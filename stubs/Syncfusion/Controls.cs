@@ -2,7 +2,6 @@
 // Each control is the standard WinForms control it extends, with the extra members src/ calls.
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -50,43 +49,82 @@ namespace Syncfusion.Windows.Forms
 
 namespace Syncfusion.Windows.Forms.Tools
 {
-    internal static class Edits
-    {
-        /// <summary>
-        /// A value that differs from the bound record's goes to the record at once: Mono's
-        /// CurrencyManager.EndCurrentEdit doesn't pull the controls' values, as .NET's does.
-        /// </summary>
-        internal static void Push(Control control, string property, object value)
-        {
-            foreach (Binding binding in control.DataBindings)
-            {
-                BindingManagerBase manager = binding.BindingManagerBase;
-                if (binding.PropertyName == property && manager != null && manager.Position >= 0 && manager.Position < manager.Count
-                    && manager.Current is DataRowView row && Convert.ToString(row[binding.BindingMemberInfo.BindingField]) != Convert.ToString(value))
-                    binding.WriteValue();
-            }
-        }
-    }
-
     public class AutoLabel : Label
     {
+    }
+
+    /// <summary>
+    /// A bound field as .NET's CurrencyManager keeps it, where Mono's does not: .NET's
+    /// EndCurrentEdit first pulls the fields into the record (Mono's does not, so a value typed and
+    /// not yet validated, as a toolbar click takes no focus, would be lost), and .NET shows a change
+    /// of the current record in its fields (Mono's only while an edit is open).
+    /// </summary>
+    internal static class BoundField
+    {
+        /// <summary>The field reads its record again when the record changes (while it keeps the binding).</summary>
+        public static void Follow(Control field)
+        {
+            field.DataBindings.CollectionChanged += (sender, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding binding) || !(binding.DataSource is IBindingList list))
+                    return;
+                ListChangedEventHandler follow = null;
+                follow = (source, change) =>
+                {
+                    if (field.DataBindings[binding.PropertyName] != binding)
+                        list.ListChanged -= follow;
+                    else if (change.ListChangedType == ListChangedType.ItemChanged && binding.BindingManagerBase?.Position == change.NewIndex)
+                        binding.ReadValue();
+                };
+                list.ListChanged += follow;
+            };
+        }
+
+        /// <summary>The field writes its value through its bindings as it changes, unless it only
+        /// shows the record's own value; a value the column can't take stays in the field alone,
+        /// as .NET's validation leaves it.</summary>
+        public static void Write(Control field, object shown)
+        {
+            foreach (Binding binding in field.DataBindings)
+            {
+                BindingManagerBase manager = binding.BindingManagerBase;
+                if (manager == null || manager.Position < 0 || manager.Position >= manager.Count)
+                    continue;
+                object record = manager.Current;
+                object value = TypeDescriptor.GetProperties(record).Find(binding.BindingMemberInfo.BindingField, true)?.GetValue(record);
+                if (Equals(shown, value) || (shown is string text && text == Convert.ToString(value)))
+                    continue;
+                try
+                {
+                    binding.WriteValue();
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
     }
 
     public class TextBoxExt : TextBox, ISupportInitialize
     {
         public enum theme { Default, Metro }
 
+        public TextBoxExt()
+        {
+            BoundField.Follow(this);
+        }
+
         public theme Style { get; set; }
-        public Color Metrocolor { get; set; }
-        public Size BeforeTouchSize { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            Edits.Push(this, "Text", Text);
+            BoundField.Write(this, Text);
         }
+        public Color Metrocolor { get; set; }
+        public Size BeforeTouchSize { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>A text box holding a number: DoubleValue is its text read as a number.</summary>
@@ -115,6 +153,7 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public ComboBoxAdv()
         {
+            BoundField.Follow(this);
             ListControl = new DropDownList();
         }
 
@@ -123,6 +162,24 @@ namespace Syncfusion.Windows.Forms.Tools
         public DropDownList ListControl { get; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Mono's combo box raises no TextChanged when the text set names the item
+        /// already selected.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                BoundField.Write(this, base.Text);
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            BoundField.Write(this, Text);
+        }
 
         protected override void OnDropDown(EventArgs e)
         {
@@ -137,12 +194,6 @@ namespace Syncfusion.Windows.Forms.Tools
             base.OnDropDownClosed(e);
             // the list's selection is reported after it closes
             BeginInvoke((Action)(() => ListControl.Visible = false));
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Edits.Push(this, "Text", Text);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -163,6 +214,11 @@ namespace Syncfusion.Windows.Forms.Tools
     {
         private bool isNullDate;
 
+        public DateTimePickerAdv()
+        {
+            BoundField.Follow(this);
+        }
+
         public bool IsNullDate
         {
             get => isNullDate;
@@ -171,7 +227,6 @@ namespace Syncfusion.Windows.Forms.Tools
                 isNullDate = value;
                 Format = DateTimePickerFormat.Custom;
                 base.CustomFormat = value ? " " : customFormat;
-                Edits.Push(this, "BindableValue", BindableValue);
             }
         }
 
@@ -211,7 +266,7 @@ namespace Syncfusion.Windows.Forms.Tools
                 IsNullDate = false;
             base.OnValueChanged(eventargs);
             BindableValueChanged?.Invoke(this, eventargs);
-            Edits.Push(this, "BindableValue", BindableValue);
+            BoundField.Write(this, BindableValue);
         }
 
         public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
