@@ -8,13 +8,6 @@ namespace PRIVATRA.Tests
 {
     public class CellTests
     {
-        private static Button Cell(ButtonAndViewer viewer, int piano, int lato, int cella)
-        {
-            TabControl floors = Ui.Field<TabControl>(viewer, "tabControl_magazino");
-            floors.SelectedIndex = piano - 1;
-            return (Button)floors.TabPages[piano - 1].Controls["buttonAdv_P" + piano + "_L" + lato + "_C" + cella];
-        }
-
         private static string Text(ButtonAndViewer viewer, string field) => Ui.Field<Control>(viewer, field).Text;
 
         [Fact]
@@ -28,7 +21,7 @@ namespace PRIVATRA.Tests
             {
                 Ui.Run(() =>
                 {
-                    Cell(viewer, 2, 3, 4).PerformClick();
+                    Ui.Cell(viewer, 2, 3, 4).PerformClick();
                     Assert.Equal("2", Text(viewer, "doubleTextBox_piano_ass"));
                     Assert.Equal("3", Text(viewer, "doubleTextBox_lato_ass"));
                     Assert.Equal("4", Text(viewer, "doubleTextBox_cella_ass"));
@@ -83,7 +76,7 @@ namespace PRIVATRA.Tests
         {
             viewer.tipo_missione = 4;
             Ui.Field<ButtonAdv>(viewer, "buttonAdv_switch").PerformClick();
-            Cell(viewer, piano, lato, cella).PerformClick();
+            Ui.Cell(viewer, piano, lato, cella).PerformClick();
         });
 
         [Fact]
@@ -104,7 +97,7 @@ namespace PRIVATRA.Tests
                 Ui.Wait(saving);
                 Assert.Equal("INIBITA", Db.Scalar("select stato from magazzino where piano = 3 and lato = 1 and cella = 5"));
                 Assert.Equal("rotta", Db.Scalar("select note from magazzino where piano = 3 and lato = 1 and cella = 5"));
-                Ui.Run(() => Assert.Equal(Color.Red, Cell(viewer, 3, 1, 5).BackColor));
+                Ui.Run(() => Assert.Equal(Color.Red, Ui.Cell(viewer, 3, 1, 5).BackColor));
             }
             finally
             {
@@ -138,7 +131,7 @@ namespace PRIVATRA.Tests
                 Ui.Wait(saving);
                 Assert.Equal("NO", Db.Scalar("select pallet_presente from magazzino where piano = 4 and lato = 2 and cella = 6"));
                 Assert.Equal("NO", Db.Scalar("select attrezzo_presente from magazzino where piano = 4 and lato = 2 and cella = 6"));
-                Ui.Run(() => Assert.Equal(Color.LightGray, Cell(viewer, 4, 2, 6).BackColor));
+                Ui.Run(() => Assert.Equal(Color.LightGray, Ui.Cell(viewer, 4, 2, 6).BackColor));
             }
             finally
             {
@@ -159,7 +152,7 @@ namespace PRIVATRA.Tests
                 {
                     viewer.tipo_missione = 4;
                     Ui.Field<ButtonAdv>(viewer, "buttonAdv_seleziona_celle").PerformClick();
-                    Cell(viewer, 1, 1, 3).PerformClick();
+                    Ui.Cell(viewer, 1, 1, 3).PerformClick();
                 });
                 var associating = Ui.Start(() => Ui.Field<ButtonAdv>(viewer, "buttonAdv_associa_cella").PerformClick());
                 Assert.Equal("CAMBIARE ASSOCIAZIONE CELLA ALL'ATTREZZO ?", Ui.Answer("Yes"));

@@ -10,13 +10,6 @@ namespace PRIVATRA.Tests
     /// <summary>The missions as the host drives them: it sets tipo_missione, handles event1 and reports stato_missione.</summary>
     public class MissionTests
     {
-        private static Button Cell(ButtonAndViewer viewer, int piano, int lato, int cella)
-        {
-            TabControl tabs = Ui.Field<TabControl>(viewer, "tabControl_magazino");
-            tabs.SelectedIndex = piano - 1;
-            return (Button)tabs.TabPages[piano - 1].Controls["buttonAdv_P" + piano + "_L" + lato + "_C" + cella];
-        }
-
         private static void Click(ButtonAndViewer viewer, string button) => Ui.Field<Button>(viewer, button).PerformClick();
 
         private static string Label(ButtonAndViewer viewer, string label) => Ui.Run(() => Ui.Field<Label>(viewer, label).Text);
@@ -69,7 +62,7 @@ namespace PRIVATRA.Tests
             List<string> sent = Host(viewer);
             try
             {
-                Ui.Run(() => { viewer.tipo_missione = 2; Click(viewer, "buttonAdv_switch"); Cell(viewer, 2, 3, 4).PerformClick(); });
+                Ui.Run(() => { viewer.tipo_missione = 2; Click(viewer, "buttonAdv_switch"); Ui.Cell(viewer, 2, 3, 4).PerformClick(); });
                 Assert.Equal("Confermi Avvio Ciclo Scarico ?", Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_scarico"), "Yes"));
                 Assert.Equal(new[] { "2 2/3/4 pallet 1 dim 1 stato 0" }, sent);
                 Report(viewer, 1);
@@ -85,7 +78,7 @@ namespace PRIVATRA.Tests
                 Report(viewer, 4, 5, 0);
                 Assert.Equal("NOSI", Flags("attrezzi", "attrezzo_barcode = 'T1'"));
                 Assert.Equal("NOSI", Flags("magazzino", "piano = 2 and lato = 3 and cella = 4"));
-                Ui.Run(() => Assert.Equal(Color.Yellow, Cell(viewer, 2, 3, 4).BackColor));
+                Ui.Run(() => Assert.Equal(Color.Yellow, Ui.Cell(viewer, 2, 3, 4).BackColor));
                 Assert.True(Shown(viewer, "buttonAdv_avvio_ciclo_scarico"));
             }
             finally
@@ -104,7 +97,7 @@ namespace PRIVATRA.Tests
             List<string> sent = Host(viewer);
             try
             {
-                Ui.Run(() => { viewer.tipo_missione = 1; Cell(viewer, 2, 3, 4).PerformClick(); });
+                Ui.Run(() => { viewer.tipo_missione = 1; Ui.Cell(viewer, 2, 3, 4).PerformClick(); });
                 Assert.Equal("Confermi Avvio Ciclo Carico ?", Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_carico"), "Yes"));
                 Report(viewer, 1, 2, 3);
                 Assert.True(Shown(viewer, "panel_carico"));
@@ -164,9 +157,9 @@ namespace PRIVATRA.Tests
             List<string> sent = Host(viewer);
             try
             {
-                Ui.Run(() => { viewer.tipo_missione = 5; Cell(viewer, 2, 3, 4).PerformClick(); Click(viewer, "buttonAdv_prelievo"); });
+                Ui.Run(() => { viewer.tipo_missione = 5; Ui.Cell(viewer, 2, 3, 4).PerformClick(); Click(viewer, "buttonAdv_prelievo"); });
                 Assert.False(Ui.Run(() => Ui.Field<Button>(viewer, "buttonAdv_deposito").Enabled));
-                Ui.Run(() => { viewer.stato_missione = 0; Cell(viewer, 1, 1, 1).PerformClick(); Click(viewer, "buttonAdv_deposito"); });
+                Ui.Run(() => { viewer.stato_missione = 0; Ui.Cell(viewer, 1, 1, 1).PerformClick(); Click(viewer, "buttonAdv_deposito"); });
                 // the pallet use shown for the last tool (T1: SI) stands for the cell's own pallet flag
                 Assert.Equal(new[] { "5 2/3/4 pallet 1 dim 1 stato 300", "5 1/1/1 pallet 1 dim 1 stato 200" }, sent);
             }
@@ -184,7 +177,7 @@ namespace PRIVATRA.Tests
             List<string> sent = Host(viewer);
             try
             {
-                Ui.Run(() => { viewer.tipo_missione = 2; Click(viewer, "buttonAdv_switch"); Cell(viewer, 2, 3, 5).PerformClick(); });
+                Ui.Run(() => { viewer.tipo_missione = 2; Click(viewer, "buttonAdv_switch"); Ui.Cell(viewer, 2, 3, 5).PerformClick(); });
                 string refused = "Operazione Impossibile\nAttrezzo/Pallet non presente in magazzino\nEseguire Operazione Ingresso Magazzino";
                 Assert.Equal(refused, Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_scarico"), "OK"));
                 Ui.Run(() => viewer.tipo_missione = 1);
@@ -207,14 +200,14 @@ namespace PRIVATRA.Tests
             Host(viewer);
             try
             {
-                Ui.Run(() => { viewer.tipo_missione = 2; Cell(viewer, 2, 3, 4).PerformClick(); });
+                Ui.Run(() => { viewer.tipo_missione = 2; Ui.Cell(viewer, 2, 3, 4).PerformClick(); });
                 Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_scarico"), "Yes");
                 Report(viewer, 1, 2, 3);
                 Assert.Equal("ATTREZZO NON PRESENTE IN ANAGRAFICA", Answering(() => Scan(viewer, "textBoxExt_barcode_attrezzo_scarico", "XX"), "OK"));
                 Assert.Equal("ATTREZZO NON PRESENTE NELLA CELLA", Answering(() => Scan(viewer, "textBoxExt_barcode_attrezzo_scarico", "T9"), "OK"));
                 Assert.Equal(0, Ui.Run(() => Ui.Field<ListBox>(viewer, "listBox_attrezzi_da_scaricare").Items.Count));
                 Assert.Equal("Confermi Annulla Rientro ?", Answering(() => Click(viewer, "buttonAdv_rientro_scarico_annulla_pallet"), "Yes"));
-                Ui.Run(() => { viewer.tipo_missione = 1; Cell(viewer, 5, 1, 2).PerformClick(); });
+                Ui.Run(() => { viewer.tipo_missione = 1; Ui.Cell(viewer, 5, 1, 2).PerformClick(); });
                 Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_carico"), "Yes");
                 Report(viewer, 1, 2, 3);
                 Assert.Equal("ATTREZZO GIA' IN MAGAZZINO", Answering(() => Scan(viewer, "textBoxExt_barcode_attrezzo_carico", "T9"), "OK"));

@@ -93,6 +93,14 @@ namespace PRIVATRA.Tests
             return viewer;
         }
 
+        /// <summary>A cell button of the map, its floor's tab shown (a button clicks only while shown).</summary>
+        public static Button Cell(ButtonAndViewer viewer, int piano, int lato, int cella)
+        {
+            TabControl floors = Field<TabControl>(viewer, "tabControl_magazino");
+            floors.SelectedIndex = piano - 1;
+            return (Button)floors.TabPages[piano - 1].Controls["buttonAdv_P" + piano + "_L" + lato + "_C" + cella];
+        }
+
         public static void Close(ButtonAndViewer viewer) => Run(() => viewer.FindForm().Close());
 
         public static T Field<T>(object owner, string name) =>
