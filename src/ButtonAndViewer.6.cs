@@ -225,6 +225,7 @@ namespace PRIVATRA
                 {
                     where_attrezzi = " ";
                 }
+                Binding_Clear_Attrezzi();
                 Team_Dataset_Attrezzi_Apri(where_attrezzi, "");
                 if (record_trovati_attrezzi > 0)
                 {
@@ -261,6 +262,7 @@ namespace PRIVATRA
                 {
                     where_magazzino = " ";
                 }
+                Binding_Clear_Magazzino();
                 Team_Dataset_Magazzino_Apri(where_magazzino, "");
                 if (record_trovati_magazzino > 0)
                 {

@@ -245,6 +245,14 @@ namespace PRIVATRA.Tests
                 Db.Exec("update attrezzi set attrezzo_descrizione = 'changed' where attrezzo_barcode = 'B4'");
                 Ui.Run(() => Click(viewer, "Refresh"));
                 Assert.Equal("changed", Shown(viewer, "textBoxExt_descrizione"));
+
+                // the search's last tool deleted: Annulla, then Applica lists all tools again
+                Press(viewer, "Elimina", "Yes", "Yes");
+                Assert.Equal("0/0", Counters(viewer));
+                Ui.Run(() => Click(viewer, "Annulla"));
+                Ui.Run(() => Click(viewer, "Applica"));
+                Assert.Equal("B1", Shown(viewer, "textBoxExt_barcode"));
+                Assert.Equal("1/1", Counters(viewer));
             }
             finally
             {
