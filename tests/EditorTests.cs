@@ -173,7 +173,9 @@ namespace PRIVATRA.Tests
                 Type(viewer, "textBoxExt_partnumber", "PN-N1");
                 Type(viewer, "textBoxExt_barcode", "N1");
                 Type(viewer, "textBoxExt_descrizione", "new tool");
-                Type(viewer, "comboBoxAdv_utilizzo_pallet", "NO");
+                // B1's NO is still the list's selection under the new tool's empty field
+                Ui.Run(() => Ui.Pick(Ui.Field<ComboBox>(viewer, "comboBoxAdv_utilizzo_pallet"), "NO"));
+                Assert.Equal("NO", Shown(viewer, "comboBoxAdv_utilizzo_pallet"));
                 Type(viewer, "comboBoxAdv_attrezzo_pallet_classe", "31");
                 Type(viewer, "doubleTextBox_nc", "1");
                 Assert.Null(Press(viewer, "Registra"));

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -99,6 +100,15 @@ namespace PRIVATRA.Tests
             TabControl floors = Field<TabControl>(viewer, "tabControl_magazino");
             floors.SelectedIndex = piano - 1;
             return (Button)floors.TabPages[piano - 1].Controls["buttonAdv_P" + piano + "_L" + lato + "_C" + cella];
+        }
+
+        /// <summary>Picks an item of a combo box from its open list with a click, as Mono's list does.</summary>
+        public static void Pick(ComboBox box, string item)
+        {
+            box.DroppedDown = true;
+            object list = typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Rectangle row = (Rectangle)Call(list, "GetItemDisplayRectangle", box.Items.IndexOf(item), 0);
+            Call(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, row.X + 1, row.Y + 1, 0));
         }
 
         public static void Close(ButtonAndViewer viewer) => Run(() => viewer.FindForm().Close());

@@ -181,6 +181,15 @@ namespace Syncfusion.Windows.Forms.Tools
             BoundField.Write(this, Text);
         }
 
+        /// <summary>Mono's combo box keeps its selection when its text is set to no item (a new
+        /// record's empty field), and its list's pick of that same item then leaves the text as it was.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (SelectedIndex >= 0 && Text != GetItemText(SelectedItem))
+                Text = GetItemText(SelectedItem);
+            base.OnSelectedIndexChanged(e);
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
             ListControl.Visible = !ReadOnly;
