@@ -471,7 +471,15 @@ namespace PRIVATRA
                 // WITH REPLACE lets the restore overwrite the existing database even when it does
                 // not match the one recorded in the backup set.
                 dacomando_backup = new System.Data.OleDb.OleDbCommand("RESTORE DATABASE[dranorix] FROM DISK = 'C:\\SYBENOR\\backup_database_dranorix.BAK' WITH REPLACE;", connection);
-                dacomando_backup.ExecuteNonQuery();
+                try
+                {
+                    dacomando_backup.ExecuteNonQuery();
+                }
+                catch (System.Exception)
+                {
+                    new System.Data.OleDb.OleDbCommand("ALTER DATABASE dranorix SET MULTI_USER;", connection).ExecuteNonQuery();
+                    throw;
+                }
                 connection.Close();
                 System.Windows.Forms.MessageBox.Show("pippo");
                 // Reconnect only once the restore has completed.
@@ -479,10 +487,10 @@ namespace PRIVATRA
             }
             catch (System.Exception ex)
             {
-                // If any step fails, only the message is shown and ConnettiDatabase is not called,
-                // so the control stays disconnected. A failure after the single-user switch leaves
-                // dranorix in single-user mode.
+                // If any step fails, the message is shown and the control reconnects. A failed
+                // restore first sets dranorix back to multi-user mode.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                ConnettiDatabase();
             }
         }
 

@@ -125,6 +125,14 @@ namespace PRIVATRA.Tests
                 Ui.Wait(done);
                 Assert.Equal("tool B1", Description());
                 Assert.Equal("tool B1", Reload(viewer));
+
+                // a restore that fails leaves the control connected
+                File.Delete(Path.Combine(root, "SYBENOR", "backup_database_dranorix.BAK"));
+                done = Ui.Start(() => viewer.RestoreDatabase());
+                Assert.Contains("backup_database_dranorix.BAK", Ui.Answer("OK"));
+                Ui.Wait(done);
+                Db.Exec("update attrezzi set attrezzo_descrizione = 'changed'");
+                Assert.Equal("changed", Reload(viewer));
             }
             finally
             {

@@ -6,7 +6,7 @@
 // the session with IGNORE_SPACE so that "count (*)" parses, writes SQL Server's date literal
 // 'yyyyMMdd HH:mm:ss' as MariaDB reads it, and carries out the T-SQL statements
 // BACKUP DATABASE … TO DISK, RESTORE DATABASE … FROM DISK (with mariadb-dump and mariadb) and
-// ALTER DATABASE … SET SINGLE_USER; a Windows drive path there maps under PRIVATRA_DRIVE_ROOT.
+// ALTER DATABASE … SET SINGLE_USER or MULTI_USER; a Windows drive path there maps under PRIVATRA_DRIVE_ROOT.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
