@@ -131,7 +131,7 @@ namespace PRIVATRA
             }
 
 
-            string vtipologia_attrezzo_magazzino = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["attrezzo_presente"].ToString();
+            string vtipologia_attrezzo_magazzino = manager_Magazzino.Position < Dbase_objDataSet_Magazzino.Tables[0].Rows.Count ? Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["attrezzo_presente"].ToString() : "";
             if (comboBoxAdv_attrezzo_presente_magazzino.Text == "")
             {
                 comboBoxAdv_attrezzo_presente_magazzino.BackColor = Color.White;
@@ -151,7 +151,7 @@ namespace PRIVATRA
                 titleLabel_magazzino1.Visible = true;
             }
 
-            string vpallet_magazzino = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["pallet_presente"].ToString();
+            string vpallet_magazzino = manager_Magazzino.Position < Dbase_objDataSet_Magazzino.Tables[0].Rows.Count ? Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["pallet_presente"].ToString() : "";
             if (comboBoxAdv_pallet_presente_magazzino.Text == "")
             {
                 comboBoxAdv_pallet_presente_magazzino.BackColor = Color.White;
@@ -180,7 +180,7 @@ namespace PRIVATRA
                 titleLabel_magazzino2.ForeColor = Color.Red;
                 titleLabel_magazzino2.Visible = true;
             }
-            string vstato_magazzino = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["stato"].ToString();
+            string vstato_magazzino = manager_Magazzino.Position < Dbase_objDataSet_Magazzino.Tables[0].Rows.Count ? Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["stato"].ToString() : "";
             if (comboBoxAdv_magazzino_stato_magazzino.Text == "")
             {
                 comboBoxAdv_magazzino_stato_magazzino.BackColor = Color.White;

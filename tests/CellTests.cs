@@ -98,6 +98,14 @@ namespace PRIVATRA.Tests
                 Assert.Equal("INIBITA", Db.Scalar("select stato from magazzino where piano = 3 and lato = 1 and cella = 5"));
                 Assert.Equal("rotta", Db.Scalar("select note from magazzino where piano = 3 and lato = 1 and cella = 5"));
                 Ui.Run(() => Assert.Equal(Color.Red, Ui.Cell(viewer, 3, 1, 5).BackColor));
+
+                // maintenance set again while the cells editor shows: its Nuovo opens an empty cell
+                Ui.Run(() =>
+                {
+                    viewer.tipo_missione = 4;
+                    Ui.Field<ToolStripButton>(viewer, "toolStripButton_Nuovo").PerformClick();
+                    Assert.Equal("", Ui.Field<Control>(viewer, "doubleTextBox_magazzino_cella_magazzino").Text);
+                });
             }
             finally
             {
