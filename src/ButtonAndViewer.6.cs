@@ -450,8 +450,9 @@ namespace PRIVATRA
                 OleDbDataAdapter objCmdSelect_attrezzi_refresh = new OleDbDataAdapter(" select * from attrezzi where key_key = " + Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["key_key"].ToString(), Dbase_Connessione_Database);
                 objCmdSelect_attrezzi_refresh.Fill(data, Dbase_Tabella_Attrezzi);
                 manager_Attrezzi.CancelCurrentEdit();
-                for (int i = 0; i < data.Tables[0].Columns.Count; i++)
-                    Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position][i] = data.Tables[0].Rows[0][i];
+                if (data.Tables[0].Rows.Count > 0)
+                    for (int i = 0; i < data.Tables[0].Columns.Count; i++)
+                        Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position][i] = data.Tables[0].Rows[0][i];
                 Magazzino_Celle_Attrezzi();
 
             }
@@ -466,8 +467,9 @@ namespace PRIVATRA
                 OleDbDataAdapter objCmdSelect_magazzino_refresh = new OleDbDataAdapter(" select * from magazzino where key_key = " + Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["key_key"].ToString(), Dbase_Connessione_Database);
                 objCmdSelect_magazzino_refresh.Fill(data, Dbase_Tabella_Magazzino);
                 manager_Magazzino.CancelCurrentEdit();
-                for (int i = 0; i < data.Tables[0].Columns.Count; i++)
-                    Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position][i] = data.Tables[0].Rows[0][i];
+                if (data.Tables[0].Rows.Count > 0)
+                    for (int i = 0; i < data.Tables[0].Columns.Count; i++)
+                        Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position][i] = data.Tables[0].Rows[0][i];
                 Magazzino_Celle_Magazzino();
             }
             /********************************************************************************/

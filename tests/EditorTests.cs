@@ -255,6 +255,11 @@ namespace PRIVATRA.Tests
                 Ui.Run(() => Click(viewer, "Applica"));
                 Assert.Equal("B1", Shown(viewer, "textBoxExt_barcode"));
                 Assert.Equal("1/1", Counters(viewer));
+
+                // a tool that another user deleted: Refresh keeps what is shown
+                Db.Exec("delete from attrezzi");
+                Ui.Run(() => Click(viewer, "Refresh"));
+                Assert.Equal("B1", Shown(viewer, "textBoxExt_barcode"));
             }
             finally
             {
