@@ -139,7 +139,16 @@ namespace PRIVATRA
                 cmd = new System.Data.OleDb.OleDbCommand("ALTER DATABASE dranorix SET SINGLE_USER WITH ROLLBACK IMMEDIATE;", conn);
                 cmd.ExecuteNonQuery();
                 cmd = new System.Data.OleDb.OleDbCommand("RESTORE DATABASE[dranorix] FROM DISK = '" + filePath.Replace("'", "''") + "' WITH REPLACE;", conn);
-                cmd.ExecuteNonQuery();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                catch (Exception)
+                {
+                    cmd = new System.Data.OleDb.OleDbCommand("ALTER DATABASE dranorix SET MULTI_USER;", conn);
+                    cmd.ExecuteNonQuery();
+                    throw;
+                }
                 conn.Close();
                 System.Windows.Forms.MessageBox.Show("RESTORE DATABASE EFFETTUATO", "ATTENZIONE");
                 operazione = "restore";
