@@ -99,6 +99,8 @@ namespace PRIVATRA.Tests
             {
                 Ui.Run(() => { viewer.tipo_missione = 1; Ui.Cell(viewer, 2, 3, 4).PerformClick(); });
                 Assert.Equal("Confermi Avvio Ciclo Carico ?", Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_carico"), "Yes"));
+                Assert.False(Shown(viewer, "buttonAdv_avvio_ciclo_carico"));
+                Assert.False(Shown(viewer, "buttonAdv_avvio_ciclo_scarico"));
                 Report(viewer, 1, 2, 3);
                 Assert.True(Shown(viewer, "panel_carico"));
                 Ui.Run(() => Scan(viewer, "textBoxExt_barcode_attrezzo_carico", "L1"));
