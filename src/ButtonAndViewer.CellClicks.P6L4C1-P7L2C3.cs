@@ -46,7 +46,7 @@ namespace PRIVATRA
             // The 23 constants add up to 319, the overall-view index of this side's first slot, so
             // C1 selects 319 and C8 selects 326. If the slot count of an earlier side changes,
             // these constants must change in every handler that repeats them.
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace PRIVATRA
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
             // The extra 8 skips the eight slots of level 6 side 4 (handlers C1 to C8 above). That
             // makes 327 the index of this side's first slot, and C16 ends at 342.
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
 
         }
 
@@ -311,7 +311,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
         /// <summary>
         /// Level 7, side 2, slot 1; selects index 343. The offset adds 16 for the slots of side 1.
@@ -501,7 +501,7 @@ namespace PRIVATRA
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
             // The extra 16 skips the sixteen slots of level 7 side 1. That makes 343 the index of
             // this side's first slot, so C2 selects 344 and C3 selects 345.
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace PRIVATRA
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
             int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(Convert.ToInt16(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16));
+            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
         #endregion
     }

@@ -70,8 +70,7 @@ namespace PRIVATRA
         {
             // This counts the whole table and ignores mem_where_magazzino, so the total stays the
             // same when a filter is applied.
-            int rt = Convert.ToInt32(new OleDbCommand("SELECT count(*) FROM " + Dbase_Tabella_Magazzino, Dbase_Connessione_Database).ExecuteScalar());
-            record_totali_magazzino = rt;
+            record_totali_magazzino = Convert.ToInt32(new OleDbCommand("SELECT count(*) FROM " + Dbase_Tabella_Magazzino, Dbase_Connessione_Database).ExecuteScalar());
             label_record_totali.Text = record_totali_magazzino.ToString();
         }
 

@@ -163,9 +163,7 @@ namespace PRIVATRA
                     string q = "";
                     q += " select count(*) from magazzino ";
                     q = q + " where piano = " + id_piano + " and lato = " + id_lato + " and cella = " + id_cella;
-                    OleDbCommand ls = new OleDbCommand(q, Dbase_Connessione_Database);
-                    int vc = Convert.ToInt32(ls.ExecuteScalar());
-                    if (vc == 0)
+                    if (Convert.ToInt32(new OleDbCommand(q, Dbase_Connessione_Database).ExecuteScalar()) == 0)
                     {
                         wh_att = "";
                     }

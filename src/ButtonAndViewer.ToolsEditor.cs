@@ -151,8 +151,7 @@ namespace PRIVATRA
 		{
 			// This counts every row in the table. The search filter is not applied, so the label
 			// shows the stored total and not the number of matching records.
-			Int32 recordcount = Convert.ToInt32(new OleDbCommand("SELECT count(*) FROM " + this.Dbase_Tabella_Attrezzi, this.Dbase_Connessione_Database).ExecuteScalar());
-			this.record_totali_attrezzi = recordcount;
+			this.record_totali_attrezzi = Convert.ToInt32(new OleDbCommand("SELECT count(*) FROM " + this.Dbase_Tabella_Attrezzi, this.Dbase_Connessione_Database).ExecuteScalar());
 			label_record_totali.Text = this.record_totali_attrezzi.ToString();
 		}
 

@@ -19,7 +19,7 @@ namespace PRIVATRA
             try
             {
                 FileStream objfilestream = new FileStream(nome_button_magazzinofile, FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None);
-                StreamWriter objstreamwriter = new StreamWriter((Stream)objfilestream);
+                StreamWriter objstreamwriter = new StreamWriter(objfilestream);
                 objstreamwriter.WriteLine(DateTime.Now.ToString() + " - " + messaggio);
                 objstreamwriter.Close();
                 objfilestream.Close();
@@ -50,7 +50,7 @@ namespace PRIVATRA
                     InizializzaLog(nome_button_magazzinofile, "");
                 }
                 FileStream objfilestream = new FileStream(nome_button_magazzinofile, FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.None);
-                StreamWriter objstreamwriter = new StreamWriter((Stream)objfilestream);
+                StreamWriter objstreamwriter = new StreamWriter(objfilestream);
                 objstreamwriter.WriteLine(DateTime.Now.ToString() + " - " + messaggio);
                 objstreamwriter.Close();
                 objfilestream.Close();
@@ -486,7 +486,6 @@ namespace PRIVATRA
             Dbase_Database = "dranorix";
             Dbase_Utente = "sa";
             Dbase_Password = "PASSWORD_PLACEHOLDER";
-            string mac_address = SystemInformation.ComputerName;
 
             imodalita = "attrezzi";
             Modalita_AttMag();
@@ -583,8 +582,7 @@ namespace PRIVATRA
         {
             if (flag_panel == "attrezzi")
             {
-                bool flgconn = ConnettiDatabase();
-                if(flgconn == false)
+                if (ConnettiDatabase() == false)
                 {
                     stato_connessione = "ko";
                     titleLabel_attrezzo.Visible = true;
@@ -622,8 +620,7 @@ namespace PRIVATRA
             }
             if (flag_panel == "magazzino")
             {
-                bool flgconn = ConnettiDatabase();
-                if (flgconn == false)
+                if (ConnettiDatabase() == false)
                 {
                     stato_connessione = "ko";
                     titleLabel_attrezzo.Visible = true;
@@ -669,7 +666,7 @@ namespace PRIVATRA
                 Dbase_objAdapter_Magazzino2 = new OleDbDataAdapter(Dbase_Sql_Magazzino2, this.Dbase_Connessione_Database);
                 Dbase_objAdapter_Magazzino2.Fill(Dbase_objDataSet_Magazzino2, Dbase_Tabella_Magazzino2);
 
-                manager_Magazzino2 = (CurrencyManager)this.BindingContext[Dbase_objDataSet_Magazzino2.Tables[0].DefaultView];
+                manager_Magazzino2 = this.BindingContext[Dbase_objDataSet_Magazzino2.Tables[0].DefaultView];
 
                 // The handler is removed before it is added, so repeated reloads never attach it
                 // twice. The same pattern is used for manager_Magazzino.
@@ -750,7 +747,7 @@ namespace PRIVATRA
                 label_record_trovati.Text = record_trovati_magazzino.ToString();
                 label_record_corrente.Text = record_corrente_magazzino.ToString();
 
-                manager_Magazzino = (CurrencyManager)this.BindingContext[Dbase_objDataSet_Magazzino.Tables[0].DefaultView];
+                manager_Magazzino = this.BindingContext[Dbase_objDataSet_Magazzino.Tables[0].DefaultView];
                 manager_Magazzino.PositionChanged -= Manager_Magazzino_PositionChanged;
                 manager_Magazzino.PositionChanged += Manager_Magazzino_PositionChanged;
                 Record_totali_magazzino();
@@ -878,7 +875,7 @@ namespace PRIVATRA
                 {
                     nome_button_magazzino = "buttonAdv_P" + piano_magazzino + "_L" + lato_magazzino + "_C" + cella_magazzino;
 
-                    ((System.Windows.Forms.ButtonBase)((ButtonAdv)((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indice_tab_magazzino].Controls[nome_button_magazzino])).FlatAppearance.BorderColor = Color.Chocolate;
+                    ((ButtonAdv)((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indice_tab_magazzino].Controls[nome_button_magazzino]).FlatAppearance.BorderColor = Color.Chocolate;
                 }
 
                 piano_magazzino = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["piano"].ToString();
@@ -901,7 +898,7 @@ namespace PRIVATRA
                 tabControl_magazino.SelectedIndex = indice_tab_magazzino;
                 { 
                     nome_button_magazzino = "buttonAdv_P" + piano_magazzino + "_L" + lato_magazzino + "_C" + cella_magazzino;
-                    ((System.Windows.Forms.ButtonBase)((ButtonAdv)((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indice_tab_magazzino].Controls[nome_button_magazzino])).FlatAppearance.BorderColor = Color.Blue;
+                    ((ButtonAdv)((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indice_tab_magazzino].Controls[nome_button_magazzino]).FlatAppearance.BorderColor = Color.Blue;
                 }
 
                 piano = Convert.ToInt16(piano_magazzino);
