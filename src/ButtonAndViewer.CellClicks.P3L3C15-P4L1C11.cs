@@ -28,10 +28,10 @@ namespace PRIVATRA
             // fields hold "" rather than null.
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             // By this point the state, tool and pallet flags of this cell are already stored in
             // the fields.
-            Get_info__pallet((_loc2_));
+            Get_info__pallet((classe));
 
             // The map index is zero-based: cella - 1 plus the ten side sizes that come before
             // P3-L3, which add up to 162. So C15 gives 14 + 162 = 176. Each added term matches the
@@ -52,8 +52,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16);
         }
@@ -72,8 +72,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             // 178 is the highest index on P3-L3; the next side starts at 179.
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16);
@@ -91,8 +91,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             // P3-L4 adds one more term, a 17, for P3-L3, whose buttons run up to C17. That makes
             // the offset 179, so C1 lands on 179, right after P3-L3-C17 at 178.
@@ -112,8 +112,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -131,8 +131,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -149,8 +149,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -167,8 +167,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -185,8 +185,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -203,8 +203,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -221,8 +221,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -239,8 +239,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -257,8 +257,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -275,8 +275,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -293,8 +293,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -312,8 +312,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -330,8 +330,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -349,8 +349,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
         }
@@ -370,8 +370,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             // 194 is the highest index on P3-L4; floor 4 starts at 195.
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17);
@@ -391,8 +391,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             // P4-L1 adds a 16 for the sixteen cells of P3-L4, giving an offset of 195. C1 lands on
             // 195, right after P3-L4-C16 at 194. If a side before this one is added or resized,
@@ -414,8 +414,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -438,8 +438,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -461,8 +461,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -480,8 +480,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -499,8 +499,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -518,8 +518,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -537,8 +537,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -556,8 +556,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -575,8 +575,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             Cella_Click(Convert.ToInt16(info_mag_cella) - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16);
         }
@@ -594,8 +594,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string _loc2_ = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet((_loc2_));
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet((classe));
 
             // The offset sum is evaluated as int after Convert.ToInt16, so 205 fits with plenty of
             // room.

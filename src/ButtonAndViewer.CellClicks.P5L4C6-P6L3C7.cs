@@ -27,8 +27,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             // A NULL class column comes back as DBNull, and ToString turns that into an empty
             // string rather than null.
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // The argument is a zero-based position running through the cells in order. The
             // sixteen 16 and 17 terms add up to 260, and with 9 + 9 + 9 the base is 287, so cell 6
             // gives 287 + 5 = 292. The base for level 6 side 1 is one 9 higher, and cell 9 is the
@@ -48,8 +48,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // Convert.ToInt16 only ever parses a literal digit here, so it cannot fail. The short
             // result is widened to int for the sum.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9);
@@ -66,8 +66,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9);
         }
         /// <summary>
@@ -82,8 +82,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // Position 295 must sit directly before 296, the position of level 6 side 1 cell 1, or
             // the map would leave a gap or select one cell twice.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9);
@@ -100,8 +100,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // The extra 9 covers the nine cells of level 5 side 4, so the base becomes 296 and
             // cell 1 maps to 296 + 0.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
@@ -118,8 +118,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -134,8 +134,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -150,8 +150,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -166,8 +166,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -182,8 +182,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -198,8 +198,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
         }
         /// <summary>
@@ -214,8 +214,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // The base here must match the other side 1 handlers. A different constant in one
             // handler would select a neighbouring cell while still showing this cell's data.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9);
@@ -232,8 +232,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // Side 1 ends at cell 8, position 303, so the base grows by 8 to 304 and cell 1
             // follows on directly.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
@@ -250,8 +250,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -266,8 +266,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -282,8 +282,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -298,8 +298,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -314,8 +314,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -330,8 +330,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -346,8 +346,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8);
         }
         /// <summary>
@@ -362,8 +362,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             // Side 2 also ends at cell 8, position 311, so a second 8 gives the base 312.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
@@ -379,8 +379,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
         /// <summary>
@@ -395,8 +395,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
         /// <summary>
@@ -411,8 +411,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
         /// <summary>
@@ -427,8 +427,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
         /// <summary>
@@ -443,8 +443,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
         /// <summary>
@@ -461,8 +461,8 @@ namespace PRIVATRA
             info_mag_stato = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["stato"].ToString();
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
-            string TipoCiliPallet = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
-            Get_info__pallet(TipoCiliPallet);
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            Get_info__pallet(classe);
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8);
         }
     }

@@ -42,11 +42,11 @@ namespace PRIVATRA
             Get_info__pallet(classe);
             // Slots are numbered from 1 here but the overall-view index starts at 0, hence the
             // minus one. Convert.ToInt16 throws FormatException if info_mag_cella is not a number.
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
             // The 23 constants add up to 319, the overall-view index of this side's first slot, so
             // C1 selects 319 and C8 selects 326. If the slot count of an earlier side changes,
             // these constants must change in every handler that repeats them.
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -81,8 +81,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -137,8 +137,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -156,8 +156,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -176,8 +176,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7);
         }
 
         /// <summary>
@@ -195,10 +195,10 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
             // The extra 8 skips the eight slots of level 6 side 4 (handlers C1 to C8 above). That
             // makes 327 the index of this side's first slot, and C16 ends at 342.
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -216,8 +216,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -234,8 +234,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -271,8 +271,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -290,8 +290,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
 
         }
 
@@ -310,8 +310,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -329,8 +329,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -348,8 +348,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -367,8 +367,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -386,8 +386,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -404,8 +404,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -423,8 +423,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -442,8 +442,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
 
         /// <summary>
@@ -481,8 +481,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8);
         }
         /// <summary>
         /// Level 7, side 2, slot 1; selects index 343. The offset adds 16 for the slots of side 1.
@@ -498,10 +498,10 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
             // The extra 16 skips the sixteen slots of level 7 side 1. That makes 343 the index of
             // this side's first slot, so C2 selects 344 and C3 selects 345.
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
 
         /// <summary>
@@ -519,8 +519,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
 
         /// <summary>
@@ -538,8 +538,8 @@ namespace PRIVATRA
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
             string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
             Get_info__pallet(classe);
-            int num_pallet = Convert.ToInt16(info_mag_cella) - 1;
-            Cella_Click(num_pallet + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
+            int indice_cella = Convert.ToInt16(info_mag_cella) - 1;
+            Cella_Click(indice_cella + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16);
         }
         #endregion
     }

@@ -40,14 +40,14 @@ namespace PRIVATRA
             // Convert.ToInt16 parses the cella literal. The literals here are small, so the short
             // range is not exceeded, and the result widens to int.
             int noCella = Convert.ToInt16(info_mag_cella);
-            // The constant part of this sum is 343, so h = noCella - 1 + 343 = noCella + 342. For
-            // cella 4, h = 346. The same sum is repeated in every lato 2 handler, so changing one
+            // The constant part of this sum is 343, so indice = noCella - 1 + 343 = noCella + 342. For
+            // cella 4, indice = 346. The same sum is repeated in every lato 2 handler, so changing one
             // term means changing all of them.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
             // Cella_Click receives only the index, not the piano, lato and cella values, so the
             // mapping from cell to index lives only in the sum above.
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -66,10 +66,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 5 + 342 = 347.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 5 + 342 = 347.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -88,10 +88,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 6 + 342 = 348.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 6 + 342 = 348.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C7_Click(object sender, EventArgs e)
@@ -107,10 +107,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 7 + 342 = 349.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 7 + 342 = 349.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C8_Click(object sender, EventArgs e)
@@ -126,10 +126,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 8 + 342 = 350.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 8 + 342 = 350.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C9_Click(object sender, EventArgs e)
@@ -145,10 +145,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 9 + 342 = 351.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 9 + 342 = 351.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C10_Click(object sender, EventArgs e)
@@ -166,10 +166,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 10 + 342 = 352.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 10 + 342 = 352.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C11_Click(object sender, EventArgs e)
@@ -185,10 +185,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 11 + 342 = 353.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 11 + 342 = 353.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C12_Click(object sender, EventArgs e)
@@ -204,10 +204,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 12 + 342 = 354.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 12 + 342 = 354.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C13_Click(object sender, EventArgs e)
@@ -223,10 +223,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 13 + 342 = 355.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 13 + 342 = 355.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C14_Click(object sender, EventArgs e)
@@ -242,10 +242,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 14 + 342 = 356.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 14 + 342 = 356.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L2_C15_Click(object sender, EventArgs e)
@@ -261,10 +261,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 15 + 342 = 357.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            // indice = 15 + 342 = 357.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -283,11 +283,11 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 16 + 342 = 358, the largest index reached from a lato 2 button in these
+            // indice = 16 + 342 = 358, the largest index reached from a lato 2 button in these
             // handlers.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -309,12 +309,12 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella= Convert.ToInt16(info_mag_cella);
-            // The constant part is 343 + 16 = 359, so h = noCella + 358 and cella 1 gives 359.
+            // The constant part is 343 + 16 = 359, so indice = noCella + 358 and cella 1 gives 359.
             // That is the index right after lato 2 cella 16 (358), so lato 3 continues with no gap
             // or overlap as long as the extra term stays 16 and the lato 2 sum is unchanged.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16+16;
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16+16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -333,10 +333,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 2 + 358 = 360.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 2 + 358 = 360.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C3_Click(object sender, EventArgs e)
@@ -352,10 +352,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 3 + 358 = 361.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 3 + 358 = 361.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C4_Click(object sender, EventArgs e)
@@ -371,10 +371,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 4 + 358 = 362.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 4 + 358 = 362.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C5_Click(object sender, EventArgs e)
@@ -390,10 +390,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 5 + 358 = 363.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 5 + 358 = 363.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C6_Click(object sender, EventArgs e)
@@ -409,10 +409,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 6 + 358 = 364.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 6 + 358 = 364.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C7_Click(object sender, EventArgs e)
@@ -428,10 +428,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 7 + 358 = 365.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 7 + 358 = 365.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C8_Click(object sender, EventArgs e)
@@ -447,10 +447,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 8 + 358 = 366.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 8 + 358 = 366.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
 
         }
 
@@ -467,10 +467,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 9 + 358 = 367.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 9 + 358 = 367.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C10_Click(object sender, EventArgs e)
@@ -486,10 +486,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella= Convert.ToInt16(info_mag_cella);
-            // h = 10 + 358 = 368.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 10 + 358 = 368.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
 
         }
 
@@ -506,10 +506,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 11 + 358 = 369.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 11 + 358 = 369.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         private void buttonAdv_P7_L3_C12_Click(object sender, EventArgs e)
@@ -525,10 +525,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 12 + 358 = 370.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 12 + 358 = 370.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
         }
 
         /// <summary>
@@ -547,10 +547,10 @@ namespace PRIVATRA
             Get_info__pallet(noClasse);
 
             int noCella = Convert.ToInt16(info_mag_cella);
-            // h = 13 + 358 = 371, the largest index reached from these handlers.
-            int h = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
+            // indice = 13 + 358 = 371, the largest index reached from these handlers.
+            int indice = noCella - 1 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 9 + 9 + 9 + 9 + 8 + 8 + 7 + 8 + 16 + 16;
 
-            Cella_Click(h);
+            Cella_Click(indice);
 
         }
     }

@@ -35,9 +35,9 @@ namespace PRIVATRA
 
             // The class comes from the same first row as the flags above, so it always belongs to
             // the cell just loaded.
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Cella_Click takes a zero-based position in the overall cell sequence, so one is
             // subtracted from the cell number. The constant sum is where side 1 of this level
@@ -63,9 +63,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 5 + 445 = 450.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -87,9 +87,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 6 + 445 = 451.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -110,9 +110,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 7 + 445 = 452.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -136,9 +136,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 8 + 445 = 453.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -159,9 +159,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 9 + 445 = 454.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -183,9 +183,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 10 + 445 = 455.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -206,9 +206,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 1 position: 11 + 445 = 456. This is the last cell of side 1, and side 2 starts
             // at the next position.
@@ -234,9 +234,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 adds 12 to the side 1 offset, giving 457. That matches side 1's highest cell,
             // C12, at 456, so the sequence continues without a gap. Cell 1 maps to 0 + 457 = 457.
@@ -261,9 +261,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 1 + 457 = 458.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -285,9 +285,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 2 + 457 = 459.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -309,9 +309,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 3 + 457 = 460.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -333,9 +333,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 4 + 457 = 461.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -357,9 +357,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 5 + 457 = 462.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -380,9 +380,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 6 + 457 = 463.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -402,9 +402,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 7 + 457 = 464.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -424,9 +424,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 8 + 457 = 465.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -446,9 +446,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 9 + 457 = 466.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -468,9 +468,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 2 position: 10 + 457 = 467. This is the last cell of side 2, and side 3 starts
             // at the next position.
@@ -497,9 +497,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 adds 11 more, giving 468. That matches side 2's highest cell, C11, at 467, so
             // the sequence continues without a gap. Cell 1 maps to 0 + 468 = 468.
@@ -519,9 +519,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 position: 1 + 468 = 469.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -540,9 +540,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 position: 2 + 468 = 470.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -563,9 +563,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 position: 3 + 468 = 471.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -584,9 +584,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 position: 4 + 468 = 472.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +
@@ -606,9 +606,9 @@ namespace PRIVATRA
             info_att_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["attrezzo_presente"].ToString();
             info_pal_pres = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["pallet_presente"].ToString();
 
-            string Camicio = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
+            string classe = Dbase_objDataSet_Magazzino2.Tables[0].Rows[0]["classe"].ToString();
 
-            Get_info__pallet(Camicio);
+            Get_info__pallet(classe);
 
             // Side 3 position: 5 + 468 = 473.
             Cella_Click((Convert.ToInt16(info_mag_cella) - 1) + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 + 16 + 16 + 17 + 16 +

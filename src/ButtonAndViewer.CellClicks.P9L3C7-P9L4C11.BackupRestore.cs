@@ -465,15 +465,15 @@ namespace PRIVATRA
                 connection.Open();
                 // Rolls back open transactions and drops every other session in dranorix at once,
                 // so RESTORE gets exclusive access. Uncommitted work of other users is lost.
-                System.Data.OleDb.OleDbCommand dacomando_backup = new System.Data.OleDb.OleDbCommand("ALTER DATABASE dranorix SET SINGLE_USER WITH ROLLBACK IMMEDIATE;", connection);
-                dacomando_backup.ExecuteNonQuery();
+                System.Data.OleDb.OleDbCommand comando_restore = new System.Data.OleDb.OleDbCommand("ALTER DATABASE dranorix SET SINGLE_USER WITH ROLLBACK IMMEDIATE;", connection);
+                comando_restore.ExecuteNonQuery();
 
                 // WITH REPLACE lets the restore overwrite the existing database even when it does
                 // not match the one recorded in the backup set.
-                dacomando_backup = new System.Data.OleDb.OleDbCommand("RESTORE DATABASE[dranorix] FROM DISK = 'C:\\SYBENOR\\backup_database_dranorix.BAK' WITH REPLACE;", connection);
+                comando_restore = new System.Data.OleDb.OleDbCommand("RESTORE DATABASE[dranorix] FROM DISK = 'C:\\SYBENOR\\backup_database_dranorix.BAK' WITH REPLACE;", connection);
                 try
                 {
-                    dacomando_backup.ExecuteNonQuery();
+                    comando_restore.ExecuteNonQuery();
                 }
                 catch (System.Exception)
                 {

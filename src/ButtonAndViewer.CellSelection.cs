@@ -316,21 +316,21 @@ namespace PRIVATRA
             {
                 // Indexing at the manager position throws if the table is empty or the position is
                 // outside its rows.
-                string vc1 = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["piano"].ToString();
-                string vc2 = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["lato"].ToString();
-                string vc3 = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["cella"].ToString();
+                string piano_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["piano"].ToString();
+                string lato_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["lato"].ToString();
+                string cella_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[manager_Magazzino.Position]["cella"].ToString();
 
-                int atrpre = Convert.ToInt32(piano_magazzino);
-                string buttonName = "buttonAdv_P" + vc1 + "_L" + vc2 + "_C" + vc3;
+                int numero_piano = Convert.ToInt32(piano_magazzino);
+                string buttonName = "buttonAdv_P" + piano_riga + "_L" + lato_riga + "_C" + cella_riga;
             }
             if (buttonAdv_switch.Text == "ATTREZZI")
             {
-                string vc1 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_piano"].ToString();
-                string vc2 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_lato"].ToString();
-                string vc3 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_cella"].ToString();
+                string piano_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_piano"].ToString();
+                string lato_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_lato"].ToString();
+                string cella_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["magazzino_cella"].ToString();
 
-                int atrpre = Convert.ToInt32(piano_attrezzi);
-                string buttonName = "buttonAdv_P" + vc1 + "_L" + vc2 + "_C" + vc3;
+                int numero_piano = Convert.ToInt32(piano_attrezzi);
+                string buttonName = "buttonAdv_P" + piano_riga + "_L" + lato_riga + "_C" + cella_riga;
             }
         }
         /// <summary>
@@ -352,22 +352,22 @@ namespace PRIVATRA
             {
                 // When a filter is active, the index cannot be trusted, so the rows are searched
                 // for the clicked piano, lato and cella. The comparison is exact text comparison.
-                string ritr = "no";
+                string cella_trovata = "no";
                 int posiziona = -1;
                 // The loop does not stop at the first match. If a cell appears more than once, the
                 // last match is used.
                 for (int i = 0; i < record_trovati_magazzino; i++)
                 {
-                    string vc1 = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["piano"].ToString();
-                    string vc2 = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["lato"].ToString();
-                    string vc3 = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["cella"].ToString();
-                    if (vc1 == info_mag_piano && vc2 == info_mag_lato && vc3 == info_mag_cella)
+                    string piano_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["piano"].ToString();
+                    string lato_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["lato"].ToString();
+                    string cella_riga = Dbase_objDataSet_Magazzino.Tables[0].Rows[i]["cella"].ToString();
+                    if (piano_riga == info_mag_piano && lato_riga == info_mag_lato && cella_riga == info_mag_cella)
                     {
                         posiziona = i;
-                        ritr = "si";
+                        cella_trovata = "si";
                     }
                 }
-                if (ritr == "si")
+                if (cella_trovata == "si")
                 {
                     manager_Magazzino.Position = posiziona;
                     // Here the record number is the 0-based index, without the +1 used in
@@ -388,20 +388,20 @@ namespace PRIVATRA
             // "ATTREZZI". In that case the tools list is searched by its magazzino_ columns.
             if (buttonAdv_switch.Text == "ATTREZZI")
             {
-                string ritr = "no";
+                string cella_trovata = "no";
                 int posiziona = -1;
                 for (int i = 0; i < record_trovati_attrezzi; i++)
                 {
-                    string vc1 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_piano"].ToString();
-                    string vc2 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_lato"].ToString();
-                    string vc3 = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_cella"].ToString();
-                    if (vc1 == info_mag_piano && vc2 == info_mag_lato && vc3 == info_mag_cella)
+                    string piano_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_piano"].ToString();
+                    string lato_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_lato"].ToString();
+                    string cella_riga = Dbase_objDataSet_Attrezzi.Tables[0].Rows[i]["magazzino_cella"].ToString();
+                    if (piano_riga == info_mag_piano && lato_riga == info_mag_lato && cella_riga == info_mag_cella)
                     {
                         posiziona = i;
-                        ritr = "si";
+                        cella_trovata = "si";
                     }
                 }
-                if (ritr == "si")
+                if (cella_trovata == "si")
                 {
                     manager_Attrezzi.Position = posiziona;
                     record_corrente_attrezzi = posiziona;

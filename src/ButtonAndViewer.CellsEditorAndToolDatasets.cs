@@ -379,7 +379,7 @@ namespace PRIVATRA
             catch (Exception ex)
             {
                 va_errore = "errore";
-                ScriviLog(nome_button_magazzino_file_log, "Errore Team_Dataset_Attrezzi2_Apri " + ex.Message);
+                ScriviLog(nome_file_log, "Errore Team_Dataset_Attrezzi2_Apri " + ex.Message);
             }
             // This returns an empty string on success and "errore" on failure. The details go only
             // to the log.
@@ -454,7 +454,7 @@ namespace PRIVATRA
             catch (Exception Ex)
             {
                 va_errore = "errore";
-                ScriviLog(nome_button_magazzino_file_log, "Errore Team_Dataset_Magazzino_Apri " + Ex.Message);
+                ScriviLog(nome_file_log, "Errore Team_Dataset_Magazzino_Apri " + Ex.Message);
             }
             return va_errore;
         }
@@ -550,18 +550,18 @@ namespace PRIVATRA
                     cella_abilitata = "NO";
                 }
                 //verifica che ci sia davvero un pallet
-                string utpa = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["utilizzo_pallet"].ToString();
+                string utilizzo_pallet = Dbase_objDataSet_Attrezzi.Tables[0].Rows[manager_Attrezzi.Position]["utilizzo_pallet"].ToString();
                 // utilizzo_pallet overrides the pallet_presente flag set above whenever it is SI
                 // or NO.
-                if (utpa == "SI")  {pallet_si_no = 1;}
-                if (utpa == "NO") { pallet_si_no = 2; }
-                string cella_v = Cella_Vuota(" where piano = " + piano_attrezzi + " and lato = " + lato_attrezzi + " and cella = " + cella_attrezzi);
+                if (utilizzo_pallet == "SI")  {pallet_si_no = 1;}
+                if (utilizzo_pallet == "NO") { pallet_si_no = 2; }
+                string stato_cella = Cella_Vuota(" where piano = " + piano_attrezzi + " and lato = " + lato_attrezzi + " and cella = " + cella_attrezzi);
                 // Any result other than "VUOTA" is shown as "OCCUPATA".
-                if (cella_v != "VUOTA") { cella_v = "OCCUPATA"; }
+                if (stato_cella != "VUOTA") { stato_cella = "OCCUPATA"; }
                 label_piano.Text = "PIANO " + piano_attrezzi;
                 label_lato.Text = "LATO " + lato_attrezzi;
                 label_cella.Text = "CELLA " + cella_attrezzi;
-                label_utilpallet.Text = "PALLET " + utpa +" ("+ classe_attrezzi + ") " + stato_attrezzi +" "+ cella_v;
+                label_utilpallet.Text = "PALLET " + utilizzo_pallet +" ("+ classe_attrezzi + ") " + stato_attrezzi +" "+ stato_cella;
                 if (label_piano.Text == "0") { label_utilpallet.Text = ""; }
             }
             catch

@@ -208,29 +208,29 @@ namespace PRIVATRA
                     string vpallet_presente_magazzino = comboBoxAdv_pallet_presente_magazzino.Text;
                     string vmagazzino_stato = comboBoxAdv_magazzino_stato_magazzino.Text;
 
-                    int vindex_tabGallery = Convert.ToInt32(vpiano_magazzino) - 1;
+                    int vindice_tab_piano = Convert.ToInt32(vpiano_magazzino) - 1;
 
                     string vbutton_cella_name = "buttonAdv_P" + vpiano_magazzino + "_L" + vlato_magazzino + "_C" + vcella_magazzino + "";
 
                     if ((vattrezzo_presente_magazzino == "NO") && (vpallet_presente_magazzino == "NO"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.LightGray;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.LightGray;
                     }
                     if ((vattrezzo_presente_magazzino == "NO") && (vpallet_presente_magazzino == "SI"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Yellow;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Yellow;
                     }
                     if ((vattrezzo_presente_magazzino == "SI") && (vpallet_presente_magazzino == "NO"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
                     }
                     if ((vattrezzo_presente_magazzino == "SI") && (vpallet_presente_magazzino == "SI"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
                     }
                     if (vmagazzino_stato == "INIBITA")
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Red;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Red;
                     }
                 }
 
@@ -243,29 +243,29 @@ namespace PRIVATRA
                     string vpallet_presente_magazzino = textBoxExt_pallet_presente_attrezzi.Text;
                     string vmagazzino_stato = textBoxExt_magazzino_stato_attrezzi.Text;
 
-                    int vindex_tabGallery = Convert.ToInt32(vpiano_magazzino) - 1;
+                    int vindice_tab_piano = Convert.ToInt32(vpiano_magazzino) - 1;
 
                     string vbutton_cella_name = "buttonAdv_P" + vpiano_magazzino + "_L" + vlato_magazzino + "_C" + vcella_magazzino + "";
 
                     if ((vattrezzo_presente_magazzino == "NO") && (vpallet_presente_magazzino == "NO"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.LightGray;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.LightGray;
                     }
                     if ((vattrezzo_presente_magazzino == "NO") && (vpallet_presente_magazzino == "SI"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Yellow;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Yellow;
                     }
                     if ((vattrezzo_presente_magazzino == "SI") && (vpallet_presente_magazzino == "NO"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
                     }
                     if ((vattrezzo_presente_magazzino == "SI") && (vpallet_presente_magazzino == "SI"))
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Chartreuse;
                     }
                     if (vmagazzino_stato == "INIBITA")
                     {
-                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindex_tabGallery].Controls[vbutton_cella_name].BackColor = Color.Red;
+                        ((TabControl)this.Controls["tabControl_magazino"]).TabPages[vindice_tab_piano].Controls[vbutton_cella_name].BackColor = Color.Red;
                     }
                 }
             }

@@ -111,21 +111,21 @@ namespace PRIVATRA
 
 
                 // critica se attrezzo inserito in anagrafica
-                string comando_preeliev = "";
+                string comando_controllo = "";
 
                 // attrezzo non presente in anagrafica
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select count(*) from attrezzi ";
-                comando_preeliev = comando_preeliev + " WHERE  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select count(*) from attrezzi ";
+                comando_controllo = comando_controllo + " WHERE  attrezzo_barcode = ?";
 
-                OleDbCommand Dbase_comando_preeliev;
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                OleDbCommand Dbase_comando_controllo;
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
                 int valore;
                 // The barcode is passed as an OleDb positional parameter; the "?" placeholder
                 // binds by order, not by the "@" name.
-                valore = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                valore = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
 
                 // Zero rows means the tool is not in the registry and cannot be loaded.
                 if (valore == 0)
@@ -135,16 +135,16 @@ namespace PRIVATRA
                 }
 
                 // attrezzo gia' a magazzno
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select count(*) from attrezzi ";
-                comando_preeliev = comando_preeliev + " WHERE attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select count(*) from attrezzi ";
+                comando_controllo = comando_controllo + " WHERE attrezzo_barcode = ?";
                 // A tool already flagged present cannot be loaded again into another cell.
-                comando_preeliev = comando_preeliev + " and attrezzo_presente = 'SI'";
+                comando_controllo = comando_controllo + " and attrezzo_presente = 'SI'";
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
-                valore = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                valore = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
 
                 if (valore > 0)
                 {
@@ -154,55 +154,55 @@ namespace PRIVATRA
 
 
                 // classe
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select pallet_classe from attrezzi ";
-                comando_preeliev = comando_preeliev + " where ";
-                comando_preeliev = comando_preeliev + "  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select pallet_classe from attrezzi ";
+                comando_controllo = comando_controllo + " where ";
+                comando_controllo = comando_controllo + "  attrezzo_barcode = ?";
 
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
 
 
 
-                int Stato_Var_Presente_classe;
+                int classe_attrezzo;
                 // The registry class becomes a size from 1 to 5 to compare with the cell. Example:
                 // pallet_classe 41 gives size 3, which fits a cell of size 3 or more. Any other
                 // class leaves size 0, and 0 passes the size check against every cell.
-                Stato_Var_Presente_classe = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                classe_attrezzo = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
                 
                 int dimensione_attrezzo = 0;
-                if (Stato_Var_Presente_classe == 21)
+                if (classe_attrezzo == 21)
                 {
                     dimensione_attrezzo = 1;
                 }
-                if (Stato_Var_Presente_classe == 31)
+                if (classe_attrezzo == 31)
                 {
                     dimensione_attrezzo = 2;
                 }
-                if (Stato_Var_Presente_classe == 41)
+                if (classe_attrezzo == 41)
                 {
                     dimensione_attrezzo = 3;
                 }
-                if (Stato_Var_Presente_classe == 51)
+                if (classe_attrezzo == 51)
                 {
                     dimensione_attrezzo = 4;
                 }
-                if (Stato_Var_Presente_classe == 61)
+                if (classe_attrezzo == 61)
                 {
                     dimensione_attrezzo = 5;
                 }
 
                 //utilizzo_pallet
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select utilizzo_pallet from attrezzi ";
-                comando_preeliev = comando_preeliev + " where ";
-                comando_preeliev = comando_preeliev + "  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select utilizzo_pallet from attrezzi ";
+                comando_controllo = comando_controllo + " where ";
+                comando_controllo = comando_controllo + "  attrezzo_barcode = ?";
 
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
 
 
@@ -211,7 +211,7 @@ namespace PRIVATRA
                 // ExecuteScalar returns the first column of the first row. The registry value
                 // SI/NO is compared with the screen's numeric pallet flag, where 1 means with
                 // pallet and 2 means without.
-                utilizzo_pallet = Dbase_comando_preeliev.ExecuteScalar().ToString();
+                utilizzo_pallet = Dbase_comando_controllo.ExecuteScalar().ToString();
 
                 // dalla tabella lo compaio in edit e mi serve in edit un numero  : 1,2
                 if (utilizzo_pallet == "SI" && pallet_si_no == 2)
@@ -666,19 +666,19 @@ namespace PRIVATRA
 
 
                 // critica se attrezzo inserito in anagrafica
-                string comando_preeliev = "";
+                string comando_controllo = "";
 
                 // attrezzo non presente in anagrafica
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select count(*) from attrezzi ";
-                comando_preeliev = comando_preeliev + " WHERE  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select count(*) from attrezzi ";
+                comando_controllo = comando_controllo + " WHERE  attrezzo_barcode = ?";
 
-                OleDbCommand Dbase_comando_preeliev;
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                OleDbCommand Dbase_comando_controllo;
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
                 int valore;
-                valore = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                valore = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
 
                 if (valore == 0)
                 {
@@ -687,15 +687,15 @@ namespace PRIVATRA
                 }
 
                 // attrezzo gia' a magazzno
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select count(*) from attrezzi ";
-                comando_preeliev = comando_preeliev + " WHERE attrezzo_barcode = ?";
-                comando_preeliev = comando_preeliev + " and attrezzo_presente = 'SI'";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select count(*) from attrezzi ";
+                comando_controllo = comando_controllo + " WHERE attrezzo_barcode = ?";
+                comando_controllo = comando_controllo + " and attrezzo_presente = 'SI'";
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
-                valore = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                valore = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
 
                 if (valore > 0)
                 {
@@ -705,58 +705,58 @@ namespace PRIVATRA
 
 
                 // classe
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select pallet_classe from attrezzi ";
-                comando_preeliev = comando_preeliev + " where ";
-                comando_preeliev = comando_preeliev + "  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select pallet_classe from attrezzi ";
+                comando_controllo = comando_controllo + " where ";
+                comando_controllo = comando_controllo + "  attrezzo_barcode = ?";
 
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
 
 
 
-                int Stato_Var_Presente_classe;
-                Stato_Var_Presente_classe = Convert.ToInt32(Dbase_comando_preeliev.ExecuteScalar());
+                int classe_attrezzo;
+                classe_attrezzo = Convert.ToInt32(Dbase_comando_controllo.ExecuteScalar());
 
                 int dimensione_attrezzo = 0;
-                if (Stato_Var_Presente_classe == 21)
+                if (classe_attrezzo == 21)
                 {
                     dimensione_attrezzo = 1;
                 }
-                if (Stato_Var_Presente_classe == 31)
+                if (classe_attrezzo == 31)
                 {
                     dimensione_attrezzo = 2;
                 }
-                if (Stato_Var_Presente_classe == 41)
+                if (classe_attrezzo == 41)
                 {
                     dimensione_attrezzo = 3;
                 }
-                if (Stato_Var_Presente_classe == 51)
+                if (classe_attrezzo == 51)
                 {
                     dimensione_attrezzo = 4;
                 }
-                if (Stato_Var_Presente_classe == 61)
+                if (classe_attrezzo == 61)
                 {
                     dimensione_attrezzo = 5;
                 }
 
                 //utilizzo_pallet
-                comando_preeliev = "";
-                comando_preeliev = comando_preeliev + " select utilizzo_pallet from attrezzi ";
-                comando_preeliev = comando_preeliev + " where ";
-                comando_preeliev = comando_preeliev + "  attrezzo_barcode = ?";
+                comando_controllo = "";
+                comando_controllo = comando_controllo + " select utilizzo_pallet from attrezzi ";
+                comando_controllo = comando_controllo + " where ";
+                comando_controllo = comando_controllo + "  attrezzo_barcode = ?";
 
 
-                Dbase_comando_preeliev = new OleDbCommand(comando_preeliev, Dbase_Connessione_Database);
-                Dbase_comando_preeliev.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
+                Dbase_comando_controllo = new OleDbCommand(comando_controllo, Dbase_Connessione_Database);
+                Dbase_comando_controllo.Parameters.AddWithValue("@attrezzo_barcode", stringa_att);
 
 
 
 
                 string utilizzo_pallet;
-                utilizzo_pallet = Dbase_comando_preeliev.ExecuteScalar().ToString();
+                utilizzo_pallet = Dbase_comando_controllo.ExecuteScalar().ToString();
 
                 // dalla tabella lo compaio in edit e mi serve in edit un numero  : 1,2
                 if (utilizzo_pallet == "SI" && pallet_si_no == 2)

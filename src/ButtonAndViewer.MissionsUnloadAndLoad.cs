@@ -479,16 +479,16 @@ namespace PRIVATRA
                 string bc = textBoxExt_barcode_attrezzo_scarico.Text;
                 OleDbCommand c1 = new OleDbCommand("" + " select count(*) from attrezzi " + " WHERE  attrezzo_barcode = ?", Dbase_Connessione_Database);
                 c1.Parameters.AddWithValue("@attrezzo_barcode", bc);
-                string id_pal = Convert.ToString(c1.ExecuteScalar());
-                if (id_pal == "0")
+                string conta_anagrafica = Convert.ToString(c1.ExecuteScalar());
+                if (conta_anagrafica == "0")
                 {
                     MessageBox.Show("ATTREZZO NON PRESENTE IN ANAGRAFICA", "ATTENZIONE");
                     return;
                 }
                 OleDbCommand cc2 = new OleDbCommand("" + " select count(*) from attrezzi " + " where magazzino_piano = " + piano + " and magazzino_lato = " + lato + " and magazzino_cella = " + cella + " and attrezzo_barcode = ?", Dbase_Connessione_Database);
                 cc2.Parameters.AddWithValue("@attrezzo_barcode", bc);
-                string id_pall = Convert.ToString(cc2.ExecuteScalar());
-                if (id_pall == "0")
+                string conta_cella = Convert.ToString(cc2.ExecuteScalar());
+                if (conta_cella == "0")
                 {
                     MessageBox.Show("ATTREZZO NON PRESENTE NELLA CELLA", "ATTENZIONE");
                     return;
@@ -497,18 +497,18 @@ namespace PRIVATRA
                 nmax = listBox_attrezzi_da_scaricare.Items.Count;
                 int i;
                 i = 0;
-                string tt;
-                tt = "no";
+                string trova_barcode_att;
+                trova_barcode_att = "no";
                 while (i < nmax)
                 {
                     listBox_attrezzi_da_scaricare.SelectedIndex = i;
                     if (listBox_attrezzi_da_scaricare.SelectedItem.ToString() == textBoxExt_barcode_attrezzo_scarico.Text)
                     {
-                        tt = "si";
+                        trova_barcode_att = "si";
                     }
                     i++;
                 }
-                if (tt == "si")
+                if (trova_barcode_att == "si")
                 {
                     MessageBox.Show("BARCODE GIA' INSERITO", "ATTENZIONE");
                     return;
@@ -536,21 +536,21 @@ namespace PRIVATRA
                 c2.Parameters.AddWithValue("@attrezzo_barcode", bc);
                 c2.ExecuteNonQuery();
             }
-            string w;
-            w = "";
+            string attrezzo_presente_cella;
+            attrezzo_presente_cella = "";
             int conta;
             OleDbCommand cc1 = new OleDbCommand("" + " select count(*) from attrezzi " + " where magazzino_piano = " + piano + " and magazzino_lato = " + lato + " and magazzino_cella = " + cella + " and attrezzo_presente = 'SI'", Dbase_Connessione_Database);
             conta = Convert.ToInt32(cc1.ExecuteScalar());
-            w = "";
+            attrezzo_presente_cella = "";
             if (conta == 0)
             {
-                w = "NO";
+                attrezzo_presente_cella = "NO";
             }
             else
             {
-                w = "SI";
+                attrezzo_presente_cella = "SI";
             }
-            OleDbCommand c3 = new OleDbCommand("update magazzino set attrezzo_presente = '" + w + "'" + " where piano = " + piano + " and lato = " + lato + " and cella = " + cella, Dbase_Connessione_Database);
+            OleDbCommand c3 = new OleDbCommand("update magazzino set attrezzo_presente = '" + attrezzo_presente_cella + "'" + " where piano = " + piano + " and lato = " + lato + " and cella = " + cella, Dbase_Connessione_Database);
             c3.ExecuteNonQuery();
             Aggiorna_Stato_Grafico_Cella();
         }

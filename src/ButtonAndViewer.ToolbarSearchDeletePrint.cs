@@ -117,9 +117,9 @@ namespace PRIVATRA
                 }
                 /**********************************************************************************/
             }
-            catch (Exception eeee)
+            catch (Exception ex)
             {
-                MessageBox.Show(eeee.Message);
+                MessageBox.Show(ex.Message);
             }
         }
         private void toolStripButton_Cerca_Click(object sender, EventArgs e)

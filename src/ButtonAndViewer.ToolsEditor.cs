@@ -270,8 +270,8 @@ namespace PRIVATRA
 				// This gives yyyyMMdd HH:mm:ss with zero padding. For example, month 3, day 5,
 				// hour 9, minute 7, second 3 give "…0305 09:07:03". Because of the padding, plain
 				// text comparison follows time order.
-				string data_dimensionale = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
-				where = where + " and attrezzo_data_scadenza >= '" + data_dimensionale + "' ";
+				string data_formattata = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
+				where = where + " and attrezzo_data_scadenza >= '" + data_formattata + "' ";
 			}
 			// This builds the same yyyyMMdd HH:mm:ss string as the expiry date block, but for the
 			// entry date.
@@ -310,8 +310,8 @@ namespace PRIVATRA
 				{
 					s_second = "0" + s_second;
 				}
-				string data_dimensionale = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
-				where = where + " and attrezzo_data_ingresso >= '" + data_dimensionale + "' ";
+				string data_formattata = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
+				where = where + " and attrezzo_data_ingresso >= '" + data_formattata + "' ";
 			}
 
 			// This builds the same yyyyMMdd HH:mm:ss string, for the exit date.
@@ -350,8 +350,8 @@ namespace PRIVATRA
 				{
 					s_second = "0" + s_second;
 				}
-				string data_dimensionale = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
-				where = where + " and attrezzo_data_uscita >= '" + data_dimensionale + "' ";
+				string data_formattata = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
+				where = where + " and attrezzo_data_uscita >= '" + data_formattata + "' ";
 			}
 
 			if (comboBoxAdv_attrezzo_presente_attrezzi.Text.Length > 0)
@@ -406,8 +406,8 @@ namespace PRIVATRA
 				{
 					s_second = "0" + s_second;
 				}
-				string data_dimensionale = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
-				where = where + " and pallet_data_ingresso >= '" + data_dimensionale + "' ";
+				string data_formattata = s_year + s_month + s_day + " " + s_hour + ":" + s_minute + ":" + s_second;
+				where = where + " and pallet_data_ingresso >= '" + data_formattata + "' ";
 			}
 			if (textBoxExt_pallet_presente_attrezzi.Text.Length > 0)
 			{

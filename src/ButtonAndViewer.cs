@@ -64,7 +64,7 @@ namespace PRIVATRA
         [Description("Press button")]
         public event System.EventHandler event1;
 
-        private string nome_button_magazzino_file_log = "tecnico.txt";
+        private string nome_file_log = "tecnico.txt";
 
         string statomiss = "";
 
@@ -676,7 +676,7 @@ namespace PRIVATRA
             catch (Exception ex)
             {
                 r = "errore";
-                ScriviLog(nome_button_magazzino_file_log, "Errore Team_Dataset_Attrezzi2_Apri " + ex.Message);
+                ScriviLog(nome_file_log, "Errore Team_Dataset_Attrezzi2_Apri " + ex.Message);
             }
             return r;
         }
@@ -793,30 +793,30 @@ namespace PRIVATRA
                     string statoabilitatow = Dbase_objDataSet_Magazzino.Tables[0].Rows[w]["stato"].ToString();
 
                     int indicetab = Convert.ToInt32(pianom) - 1;
-                    string nome_button_magazziow = "buttonAdv_P" + pianom + "_L" + latom + "_C" + cellam;
+                    string nome_button_magazzinow = "buttonAdv_P" + pianom + "_L" + latom + "_C" + cellam;
 
                     // Colours: empty is light grey, pallet only is yellow, and any tool is
                     // chartreuse. An INIBITA state is checked last and overrides them all with
                     // red. Other value pairs leave the colour unchanged.
                     if (attrpresw == "NO" && palletpresw == "NO")
                     {
-                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazziow].BackColor = Color.LightGray;
+                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazzinow].BackColor = Color.LightGray;
                     }
                     if (attrpresw == "NO" && palletpresw == "SI")
                     {
-                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazziow].BackColor = Color.Yellow;
+                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazzinow].BackColor = Color.Yellow;
                     }
                     if (attrpresw == "SI" && palletpresw == "NO")
                     {
-                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazziow].BackColor = Color.Chartreuse;
+                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazzinow].BackColor = Color.Chartreuse;
                     }
                     if (attrpresw == "SI" && palletpresw == "SI")
                     {
-                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazziow].BackColor = Color.Chartreuse;
+                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazzinow].BackColor = Color.Chartreuse;
                     }
                     if (statoabilitatow == "INIBITA")
                     {
-                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazziow].BackColor = Color.Red;
+                        ((System.Windows.Forms.TabControl)this.Controls["tabControl_magazino"]).TabPages[indicetab].Controls[nome_button_magazzinow].BackColor = Color.Red;
                     }
                 }
 
@@ -827,7 +827,7 @@ namespace PRIVATRA
             {
                 
                  r = "errore";
-                 ScriviLog(nome_button_magazzino_file_log, "Errore Team_Dataset_Magazzino_Apri " + ex.Message);
+                 ScriviLog(nome_file_log, "Errore Team_Dataset_Magazzino_Apri " + ex.Message);
             }
             return r;
         }
@@ -927,27 +927,27 @@ namespace PRIVATRA
                     cella_abilitata = "NO";
                 }
 
-                string uu = comboBoxAdv_utilizzo_pallet.Text;
-                if (uu == "SI")
+                string utilizzo_pallet = comboBoxAdv_utilizzo_pallet.Text;
+                if (utilizzo_pallet == "SI")
                 {
                     pallet_si_no = 1;
                 }
-                if (uu == "NO")
+                if (utilizzo_pallet == "NO")
                 {
                     pallet_si_no = 2;
                 }
 
-                string cv = Cella_Vuota(" where piano = " + piano_magazzino + " and lato = " + lato_magazzino + " and cella = " + cella_magazzino);
+                string stato_cella = Cella_Vuota(" where piano = " + piano_magazzino + " and lato = " + lato_magazzino + " and cella = " + cella_magazzino);
                 // Any answer other than "VUOTA", including an error result, is shown as
                 // "OCCUPATA".
-                if (cv != "VUOTA")
+                if (stato_cella != "VUOTA")
                 {
-                    cv = "OCCUPATA";
+                    stato_cella = "OCCUPATA";
                 }
                 label_piano.Text = "PIANO " + piano_magazzino;
                 label_lato.Text = "LATO " + lato_magazzino;
                 label_cella.Text = "CELLA " + cella_magazzino;
-                label_utilpallet.Text = "PALLET " + uu + " (" + classe_magazzino + ") " + stato_magazzino + " " + cv;
+                label_utilpallet.Text = "PALLET " + utilizzo_pallet + " (" + classe_magazzino + ") " + stato_magazzino + " " + stato_cella;
                 if(label_piano.Text == "0")
                 {
                     label_utilpallet.Text = "";
@@ -955,7 +955,7 @@ namespace PRIVATRA
             }
             catch (Exception ex2)
             {
-                ScriviLog(nome_button_magazzino_file_log, "Errore Magazzino_Celle_Magazzino " + ex2.Message + cella_attrezzi);
+                ScriviLog(nome_file_log, "Errore Magazzino_Celle_Magazzino " + ex2.Message + cella_attrezzi);
             }
         }
         #endregion
