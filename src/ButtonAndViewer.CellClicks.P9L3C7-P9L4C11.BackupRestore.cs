@@ -564,7 +564,7 @@ namespace PRIVATRA
             }
         }
 
-        private void buttonAdv38_Click(object sender, EventArgs e)
+        private void buttonAdv_controlla_carico_scarico_Click(object sender, EventArgs e)
         {
             Controlla_Operazione_Carico_Scarico();
 

@@ -236,61 +236,61 @@ namespace PRIVATRA
         }
 
         /// <summary>
-        /// Buttons 1 to 5 set stato_missione to 1 to 5. Button 6 sets it to 0. These values are the
-        /// state filter.
+        /// The mission state buttons set stato_missione to their number, 0 to 5. These values are
+        /// the state filter.
         /// </summary>
-        private void buttonAdv1_1_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_1_Click(object sender, EventArgs e)
         {
             stato_missione = 1;
         }
 
-        private void buttonAdv1_2_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_2_Click(object sender, EventArgs e)
         {
             stato_missione = 2;
         }
 
-        private void buttonAdv1_3_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_3_Click(object sender, EventArgs e)
         {
             stato_missione = 3;
         }
 
-        private void buttonAdv1_4_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_4_Click(object sender, EventArgs e)
         {
             stato_missione = 4;
         }
 
-        private void buttonAdv1_5_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_5_Click(object sender, EventArgs e)
         {
             stato_missione = 5;
         }
 
-        private void buttonAdv1_6_Click(object sender, EventArgs e)
+        private void buttonAdv_stato_missione_0_Click(object sender, EventArgs e)
         {
             stato_missione = 0;
         }
 
         /// <summary>
-        /// Buttons 7 to 10 also store the mission type in mem_tipo_missione.
+        /// The mission type buttons 1 to 4 also store the type in mem_tipo_missione.
         /// </summary>
-        private void buttonAdv1_7_Click(object sender, EventArgs e)
+        private void buttonAdv_tipo_missione_1_Click(object sender, EventArgs e)
         {
             tipo_missione = 1;
             mem_tipo_missione = tipo_missione;
         }
 
-        private void buttonAdv1_8_Click(object sender, EventArgs e)
+        private void buttonAdv_tipo_missione_2_Click(object sender, EventArgs e)
         {
             tipo_missione = 2;
             mem_tipo_missione = tipo_missione;
         }
 
-        private void buttonAdv1_9_Click(object sender, EventArgs e)
+        private void buttonAdv_tipo_missione_3_Click(object sender, EventArgs e)
         {
             tipo_missione = 3;
             mem_tipo_missione = tipo_missione;
         }
 
-        private void buttonAdv1_10_Click(object sender, EventArgs e)
+        private void buttonAdv_tipo_missione_4_Click(object sender, EventArgs e)
         {
             tipo_missione = 4;
             mem_tipo_missione = tipo_missione;
@@ -300,7 +300,7 @@ namespace PRIVATRA
         /// Type 5 is not stored in mem_tipo_missione, so the type stored earlier is kept. This
         /// button also resets stato_missione to 0.
         /// </summary>
-        private void buttonAdv1_11_Click(object sender, EventArgs e)
+        private void buttonAdv_tipo_missione_5_Click(object sender, EventArgs e)
         {
             tipo_missione = 5;
             stato_missione = 0;

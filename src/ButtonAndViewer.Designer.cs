@@ -764,26 +764,26 @@ namespace PRIVATRA
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_rientro_carico_pallet;
         private Syncfusion.Windows.Forms.Tools.TextBoxExt textBoxExt_barcode_attrezzo_carico;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel_pallet_in_magazzino;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_1;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_2;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_3;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_4;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_5;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_6;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_1;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_2;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_3;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_4;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_5;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_stato_missione_0;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel5;
         private Syncfusion.Windows.Forms.Tools.TextBoxExt doubleTextBox_classe_ass;
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_avvio_ciclo_carico_ingresso;
-        private System.Windows.Forms.RadioButton radioButton5;
-        private System.Windows.Forms.RadioButton radioButton4;
-        private System.Windows.Forms.RadioButton radioButton3;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_7;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_8;
+        private System.Windows.Forms.RadioButton radioButton_classe_61;
+        private System.Windows.Forms.RadioButton radioButton_classe_51;
+        private System.Windows.Forms.RadioButton radioButton_classe_41;
+        private System.Windows.Forms.RadioButton radioButton_classe_31;
+        private System.Windows.Forms.RadioButton radioButton_classe_21;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_tipo_missione_1;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_tipo_missione_2;
         private System.Windows.Forms.Label label_utilpallet;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_9;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_tipo_missione_3;
         private System.Windows.Forms.CheckBox checkBox_pallet_si_no;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_10;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_tipo_missione_4;
         private System.Windows.Forms.Label titleLabel_magazzino1;
         private System.Windows.Forms.Label titleLabel_magazzino2;
         private Syncfusion.Windows.Forms.Tools.ComboBoxAdv comboBoxAdv_magazzino_stato_magazzino;
@@ -848,7 +848,7 @@ namespace PRIVATRA
         private Syncfusion.Windows.Forms.Tools.DateTimePickerAdv dateTimePickerAdv_datauscita;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel76;
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_backup_restore;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv1_11;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_tipo_missione_5;
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_deposito;
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_prelievo;
         private System.Windows.Forms.Label label6;
@@ -859,6 +859,6 @@ namespace PRIVATRA
         private System.Windows.Forms.Label label9;
         private Syncfusion.Windows.Forms.ButtonAdv buttonAdv37;
         private System.Windows.Forms.Label label10;
-        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv38;
+        private Syncfusion.Windows.Forms.ButtonAdv buttonAdv_controlla_carico_scarico;
     }
 }

@@ -584,103 +584,103 @@ namespace PRIVATRA
             this.textBoxExt_barcode_attrezzo_carico.TabIndex = 308;
             this.textBoxExt_barcode_attrezzo_carico.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxExt_barcode_attrezzo_carico_KeyDown);
             // 
-            // radioButton5
+            // radioButton_classe_61
             // 
-            this.radioButton5.AutoSize = true;
-            this.radioButton5.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radioButton5.ForeColor = System.Drawing.Color.PaleTurquoise;
-            this.radioButton5.Location = new System.Drawing.Point(320, 224);
-            this.radioButton5.Name = "radioButton5";
-            this.radioButton5.Size = new System.Drawing.Size(224, 28);
-            this.radioButton5.TabIndex = 375;
-            this.radioButton5.TabStop = true;
-            this.radioButton5.Text = "classe 61 8400X1250";
-            this.radioButton5.UseVisualStyleBackColor = true;
-            this.radioButton5.CheckedChanged += new System.EventHandler(this.radioButton5_CheckedChanged);
+            this.radioButton_classe_61.AutoSize = true;
+            this.radioButton_classe_61.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_classe_61.ForeColor = System.Drawing.Color.PaleTurquoise;
+            this.radioButton_classe_61.Location = new System.Drawing.Point(320, 224);
+            this.radioButton_classe_61.Name = "radioButton_classe_61";
+            this.radioButton_classe_61.Size = new System.Drawing.Size(224, 28);
+            this.radioButton_classe_61.TabIndex = 375;
+            this.radioButton_classe_61.TabStop = true;
+            this.radioButton_classe_61.Text = "classe 61 8400X1250";
+            this.radioButton_classe_61.UseVisualStyleBackColor = true;
+            this.radioButton_classe_61.CheckedChanged += new System.EventHandler(this.radioButton_classe_61_CheckedChanged);
             // 
-            // radioButton4
+            // radioButton_classe_51
             // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radioButton4.ForeColor = System.Drawing.Color.PaleTurquoise;
-            this.radioButton4.Location = new System.Drawing.Point(320, 195);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Size = new System.Drawing.Size(224, 28);
-            this.radioButton4.TabIndex = 374;
-            this.radioButton4.TabStop = true;
-            this.radioButton4.Text = "classe 51 3200X1250";
-            this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.radioButton_classe_51.AutoSize = true;
+            this.radioButton_classe_51.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_classe_51.ForeColor = System.Drawing.Color.PaleTurquoise;
+            this.radioButton_classe_51.Location = new System.Drawing.Point(320, 195);
+            this.radioButton_classe_51.Name = "radioButton_classe_51";
+            this.radioButton_classe_51.Size = new System.Drawing.Size(224, 28);
+            this.radioButton_classe_51.TabIndex = 374;
+            this.radioButton_classe_51.TabStop = true;
+            this.radioButton_classe_51.Text = "classe 51 3200X1250";
+            this.radioButton_classe_51.UseVisualStyleBackColor = true;
+            this.radioButton_classe_51.CheckedChanged += new System.EventHandler(this.radioButton_classe_51_CheckedChanged);
             // 
-            // radioButton3
+            // radioButton_classe_41
             // 
-            this.radioButton3.AutoSize = true;
-            this.radioButton3.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radioButton3.ForeColor = System.Drawing.Color.PaleTurquoise;
-            this.radioButton3.Location = new System.Drawing.Point(320, 166);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new System.Drawing.Size(224, 28);
-            this.radioButton3.TabIndex = 373;
-            this.radioButton3.TabStop = true;
-            this.radioButton3.Text = "classe 41 2550X1250";
-            this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.radioButton_classe_41.AutoSize = true;
+            this.radioButton_classe_41.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_classe_41.ForeColor = System.Drawing.Color.PaleTurquoise;
+            this.radioButton_classe_41.Location = new System.Drawing.Point(320, 166);
+            this.radioButton_classe_41.Name = "radioButton_classe_41";
+            this.radioButton_classe_41.Size = new System.Drawing.Size(224, 28);
+            this.radioButton_classe_41.TabIndex = 373;
+            this.radioButton_classe_41.TabStop = true;
+            this.radioButton_classe_41.Text = "classe 41 2550X1250";
+            this.radioButton_classe_41.UseVisualStyleBackColor = true;
+            this.radioButton_classe_41.CheckedChanged += new System.EventHandler(this.radioButton_classe_41_CheckedChanged);
             // 
-            // radioButton2
+            // radioButton_classe_31
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radioButton2.ForeColor = System.Drawing.Color.PaleTurquoise;
-            this.radioButton2.Location = new System.Drawing.Point(320, 137);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(224, 28);
-            this.radioButton2.TabIndex = 372;
-            this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "classe 31 1900X1250";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButton_classe_31.AutoSize = true;
+            this.radioButton_classe_31.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_classe_31.ForeColor = System.Drawing.Color.PaleTurquoise;
+            this.radioButton_classe_31.Location = new System.Drawing.Point(320, 137);
+            this.radioButton_classe_31.Name = "radioButton_classe_31";
+            this.radioButton_classe_31.Size = new System.Drawing.Size(224, 28);
+            this.radioButton_classe_31.TabIndex = 372;
+            this.radioButton_classe_31.TabStop = true;
+            this.radioButton_classe_31.Text = "classe 31 1900X1250";
+            this.radioButton_classe_31.UseVisualStyleBackColor = true;
+            this.radioButton_classe_31.CheckedChanged += new System.EventHandler(this.radioButton_classe_31_CheckedChanged);
             // 
-            // radioButton1
+            // radioButton_classe_21
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radioButton1.ForeColor = System.Drawing.Color.PaleTurquoise;
-            this.radioButton1.Location = new System.Drawing.Point(320, 108);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(224, 28);
-            this.radioButton1.TabIndex = 371;
-            this.radioButton1.TabStop = true;
-            this.radioButton1.Text = "classe 21 1250X1250";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton_classe_21.AutoSize = true;
+            this.radioButton_classe_21.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_classe_21.ForeColor = System.Drawing.Color.PaleTurquoise;
+            this.radioButton_classe_21.Location = new System.Drawing.Point(320, 108);
+            this.radioButton_classe_21.Name = "radioButton_classe_21";
+            this.radioButton_classe_21.Size = new System.Drawing.Size(224, 28);
+            this.radioButton_classe_21.TabIndex = 371;
+            this.radioButton_classe_21.TabStop = true;
+            this.radioButton_classe_21.Text = "classe 21 1250X1250";
+            this.radioButton_classe_21.UseVisualStyleBackColor = true;
+            this.radioButton_classe_21.CheckedChanged += new System.EventHandler(this.radioButton_classe_21_CheckedChanged);
             // 
-            // buttonAdv1_1
+            // buttonAdv_stato_missione_1
             // 
-            this.buttonAdv1_1.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_1.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_1.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.Sunken;
-            this.buttonAdv1_1.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
-            this.buttonAdv1_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_1.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_1.IsBackStageButton = false;
-            this.buttonAdv1_1.Location = new System.Drawing.Point(1667, 235);
-            this.buttonAdv1_1.Name = "buttonAdv1_1";
-            this.buttonAdv1_1.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_1.TabIndex = 364;
-            this.buttonAdv1_1.Text = "1";
-            this.buttonAdv1_1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_1.Visible = false;
-            this.buttonAdv1_1.Click += new System.EventHandler(this.buttonAdv1_1_Click);
+            this.buttonAdv_stato_missione_1.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_1.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_1.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.Sunken;
+            this.buttonAdv_stato_missione_1.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_stato_missione_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_1.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_1.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_1.Location = new System.Drawing.Point(1667, 235);
+            this.buttonAdv_stato_missione_1.Name = "buttonAdv_stato_missione_1";
+            this.buttonAdv_stato_missione_1.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_1.TabIndex = 364;
+            this.buttonAdv_stato_missione_1.Text = "1";
+            this.buttonAdv_stato_missione_1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_1.Visible = false;
+            this.buttonAdv_stato_missione_1.Click += new System.EventHandler(this.buttonAdv_stato_missione_1_Click);
             // 
-            // buttonAdv1_2
+            // buttonAdv_stato_missione_2
             // 
-            this.buttonAdv1_2.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_2.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_2.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.Sunken;
+            this.buttonAdv_stato_missione_2.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_2.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_2.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.Sunken;
         }
     }
 }

@@ -13,104 +13,104 @@ namespace PRIVATRA
     {
         private void InitializeComponentPart26()
         {
-            this.buttonAdv1_2.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_2.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_2.IsBackStageButton = false;
-            this.buttonAdv1_2.Location = new System.Drawing.Point(1691, 235);
-            this.buttonAdv1_2.Name = "buttonAdv1_2";
-            this.buttonAdv1_2.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_2.TabIndex = 365;
-            this.buttonAdv1_2.Text = "2";
-            this.buttonAdv1_2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_2.Visible = false;
-            this.buttonAdv1_2.Click += new System.EventHandler(this.buttonAdv1_2_Click);
+            this.buttonAdv_stato_missione_2.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_stato_missione_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_2.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_2.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_2.Location = new System.Drawing.Point(1691, 235);
+            this.buttonAdv_stato_missione_2.Name = "buttonAdv_stato_missione_2";
+            this.buttonAdv_stato_missione_2.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_2.TabIndex = 365;
+            this.buttonAdv_stato_missione_2.Text = "2";
+            this.buttonAdv_stato_missione_2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_2.Visible = false;
+            this.buttonAdv_stato_missione_2.Click += new System.EventHandler(this.buttonAdv_stato_missione_2_Click);
             // 
-            // buttonAdv1_3
+            // buttonAdv_stato_missione_3
             // 
-            this.buttonAdv1_3.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_3.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_3.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_3.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_3.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_3.IsBackStageButton = false;
-            this.buttonAdv1_3.Location = new System.Drawing.Point(1716, 235);
-            this.buttonAdv1_3.Name = "buttonAdv1_3";
-            this.buttonAdv1_3.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_3.TabIndex = 366;
-            this.buttonAdv1_3.Text = "3";
-            this.buttonAdv1_3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_3.Visible = false;
-            this.buttonAdv1_3.Click += new System.EventHandler(this.buttonAdv1_3_Click);
+            this.buttonAdv_stato_missione_3.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_3.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_3.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_stato_missione_3.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_stato_missione_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_3.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_3.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_3.Location = new System.Drawing.Point(1716, 235);
+            this.buttonAdv_stato_missione_3.Name = "buttonAdv_stato_missione_3";
+            this.buttonAdv_stato_missione_3.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_3.TabIndex = 366;
+            this.buttonAdv_stato_missione_3.Text = "3";
+            this.buttonAdv_stato_missione_3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_3.Visible = false;
+            this.buttonAdv_stato_missione_3.Click += new System.EventHandler(this.buttonAdv_stato_missione_3_Click);
             // 
-            // buttonAdv1_4
+            // buttonAdv_stato_missione_4
             // 
-            this.buttonAdv1_4.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_4.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_4.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_4.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_4.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_4.IsBackStageButton = false;
-            this.buttonAdv1_4.Location = new System.Drawing.Point(1667, 260);
-            this.buttonAdv1_4.Name = "buttonAdv1_4";
-            this.buttonAdv1_4.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_4.TabIndex = 367;
-            this.buttonAdv1_4.Text = "4";
-            this.buttonAdv1_4.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_4.Visible = false;
-            this.buttonAdv1_4.Click += new System.EventHandler(this.buttonAdv1_4_Click);
+            this.buttonAdv_stato_missione_4.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_4.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_4.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_stato_missione_4.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_stato_missione_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_4.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_4.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_4.Location = new System.Drawing.Point(1667, 260);
+            this.buttonAdv_stato_missione_4.Name = "buttonAdv_stato_missione_4";
+            this.buttonAdv_stato_missione_4.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_4.TabIndex = 367;
+            this.buttonAdv_stato_missione_4.Text = "4";
+            this.buttonAdv_stato_missione_4.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_4.Visible = false;
+            this.buttonAdv_stato_missione_4.Click += new System.EventHandler(this.buttonAdv_stato_missione_4_Click);
             // 
-            // buttonAdv1_5
+            // buttonAdv_stato_missione_5
             // 
-            this.buttonAdv1_5.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_5.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_5.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_5.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_5.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_5.IsBackStageButton = false;
-            this.buttonAdv1_5.Location = new System.Drawing.Point(1691, 260);
-            this.buttonAdv1_5.Name = "buttonAdv1_5";
-            this.buttonAdv1_5.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_5.TabIndex = 368;
-            this.buttonAdv1_5.Text = "5";
-            this.buttonAdv1_5.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_5.Visible = false;
-            this.buttonAdv1_5.Click += new System.EventHandler(this.buttonAdv1_5_Click);
+            this.buttonAdv_stato_missione_5.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_5.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_5.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_stato_missione_5.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_stato_missione_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_5.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_5.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_5.Location = new System.Drawing.Point(1691, 260);
+            this.buttonAdv_stato_missione_5.Name = "buttonAdv_stato_missione_5";
+            this.buttonAdv_stato_missione_5.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_5.TabIndex = 368;
+            this.buttonAdv_stato_missione_5.Text = "5";
+            this.buttonAdv_stato_missione_5.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_5.Visible = false;
+            this.buttonAdv_stato_missione_5.Click += new System.EventHandler(this.buttonAdv_stato_missione_5_Click);
             // 
-            // buttonAdv1_6
+            // buttonAdv_stato_missione_0
             // 
-            this.buttonAdv1_6.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_6.BeforeTouchSize = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_6.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_6.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_6.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_6.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_6.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_6.IsBackStageButton = false;
-            this.buttonAdv1_6.Location = new System.Drawing.Point(1716, 260);
-            this.buttonAdv1_6.Name = "buttonAdv1_6";
-            this.buttonAdv1_6.Size = new System.Drawing.Size(27, 32);
-            this.buttonAdv1_6.TabIndex = 369;
-            this.buttonAdv1_6.Text = "6";
-            this.buttonAdv1_6.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_6.Visible = false;
-            this.buttonAdv1_6.Click += new System.EventHandler(this.buttonAdv1_6_Click);
+            this.buttonAdv_stato_missione_0.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_stato_missione_0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_stato_missione_0.BeforeTouchSize = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_0.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_stato_missione_0.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_stato_missione_0.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_stato_missione_0.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_stato_missione_0.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_stato_missione_0.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_stato_missione_0.IsBackStageButton = false;
+            this.buttonAdv_stato_missione_0.Location = new System.Drawing.Point(1716, 260);
+            this.buttonAdv_stato_missione_0.Name = "buttonAdv_stato_missione_0";
+            this.buttonAdv_stato_missione_0.Size = new System.Drawing.Size(27, 32);
+            this.buttonAdv_stato_missione_0.TabIndex = 369;
+            this.buttonAdv_stato_missione_0.Text = "6";
+            this.buttonAdv_stato_missione_0.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_stato_missione_0.Visible = false;
+            this.buttonAdv_stato_missione_0.Click += new System.EventHandler(this.buttonAdv_stato_missione_0_Click);
             // 
             // buttonAdv_avvio_ciclo_carico_ingresso
             // 
@@ -133,47 +133,47 @@ namespace PRIVATRA
             this.buttonAdv_avvio_ciclo_carico_ingresso.Visible = false;
             this.buttonAdv_avvio_ciclo_carico_ingresso.Click += new System.EventHandler(this.buttonAdv_avvio_ciclo_carico_ingresso_pallet_Click);
             // 
-            // buttonAdv1_7
+            // buttonAdv_tipo_missione_1
             // 
-            this.buttonAdv1_7.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_7.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_7.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_7.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_7.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_7.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_7.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_7.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_7.IsBackStageButton = false;
-            this.buttonAdv1_7.Location = new System.Drawing.Point(1604, 235);
-            this.buttonAdv1_7.Name = "buttonAdv1_7";
-            this.buttonAdv1_7.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_7.TabIndex = 371;
-            this.buttonAdv1_7.Text = "car";
-            this.buttonAdv1_7.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_7.Visible = false;
-            this.buttonAdv1_7.Click += new System.EventHandler(this.buttonAdv1_7_Click);
+            this.buttonAdv_tipo_missione_1.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_tipo_missione_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_tipo_missione_1.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_1.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_tipo_missione_1.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_tipo_missione_1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_tipo_missione_1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_tipo_missione_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_tipo_missione_1.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_tipo_missione_1.IsBackStageButton = false;
+            this.buttonAdv_tipo_missione_1.Location = new System.Drawing.Point(1604, 235);
+            this.buttonAdv_tipo_missione_1.Name = "buttonAdv_tipo_missione_1";
+            this.buttonAdv_tipo_missione_1.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_1.TabIndex = 371;
+            this.buttonAdv_tipo_missione_1.Text = "car";
+            this.buttonAdv_tipo_missione_1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_tipo_missione_1.Visible = false;
+            this.buttonAdv_tipo_missione_1.Click += new System.EventHandler(this.buttonAdv_tipo_missione_1_Click);
             // 
-            // buttonAdv1_8
+            // buttonAdv_tipo_missione_2
             // 
-            this.buttonAdv1_8.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_8.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_8.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_8.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_8.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_8.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_8.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_8.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_8.IsBackStageButton = false;
-            this.buttonAdv1_8.Location = new System.Drawing.Point(1604, 260);
-            this.buttonAdv1_8.Name = "buttonAdv1_8";
-            this.buttonAdv1_8.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_8.TabIndex = 372;
-            this.buttonAdv1_8.Text = "scar";
-            this.buttonAdv1_8.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_8.Visible = false;
-            this.buttonAdv1_8.Click += new System.EventHandler(this.buttonAdv1_8_Click);
+            this.buttonAdv_tipo_missione_2.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_tipo_missione_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_tipo_missione_2.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_2.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_tipo_missione_2.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_tipo_missione_2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_tipo_missione_2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_tipo_missione_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_tipo_missione_2.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_tipo_missione_2.IsBackStageButton = false;
+            this.buttonAdv_tipo_missione_2.Location = new System.Drawing.Point(1604, 260);
+            this.buttonAdv_tipo_missione_2.Name = "buttonAdv_tipo_missione_2";
+            this.buttonAdv_tipo_missione_2.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_2.TabIndex = 372;
+            this.buttonAdv_tipo_missione_2.Text = "scar";
+            this.buttonAdv_tipo_missione_2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_tipo_missione_2.Visible = false;
+            this.buttonAdv_tipo_missione_2.Click += new System.EventHandler(this.buttonAdv_tipo_missione_2_Click);
             // 
             // label_utilpallet
             // 
@@ -199,64 +199,64 @@ namespace PRIVATRA
             this.checkBox_pallet_si_no.UseVisualStyleBackColor = true;
             this.checkBox_pallet_si_no.CheckedChanged += new System.EventHandler(this.checkBox_pallet_si_no_CheckedChanged);
             // 
-            // buttonAdv1_9
+            // buttonAdv_tipo_missione_3
             // 
-            this.buttonAdv1_9.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_9.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_9.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_9.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_9.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_9.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_9.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_9.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_9.IsBackStageButton = false;
-            this.buttonAdv1_9.Location = new System.Drawing.Point(1604, 285);
-            this.buttonAdv1_9.Name = "buttonAdv1_9";
-            this.buttonAdv1_9.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_9.TabIndex = 374;
-            this.buttonAdv1_9.Text = "ing";
-            this.buttonAdv1_9.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_9.Visible = false;
-            this.buttonAdv1_9.Click += new System.EventHandler(this.buttonAdv1_9_Click);
+            this.buttonAdv_tipo_missione_3.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_tipo_missione_3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_tipo_missione_3.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_3.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_tipo_missione_3.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_tipo_missione_3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_tipo_missione_3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_tipo_missione_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_tipo_missione_3.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_tipo_missione_3.IsBackStageButton = false;
+            this.buttonAdv_tipo_missione_3.Location = new System.Drawing.Point(1604, 285);
+            this.buttonAdv_tipo_missione_3.Name = "buttonAdv_tipo_missione_3";
+            this.buttonAdv_tipo_missione_3.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_3.TabIndex = 374;
+            this.buttonAdv_tipo_missione_3.Text = "ing";
+            this.buttonAdv_tipo_missione_3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_tipo_missione_3.Visible = false;
+            this.buttonAdv_tipo_missione_3.Click += new System.EventHandler(this.buttonAdv_tipo_missione_3_Click);
             // 
-            // buttonAdv1_10
+            // buttonAdv_tipo_missione_4
             // 
-            this.buttonAdv1_10.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_10.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_10.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_10.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_10.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_10.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_10.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_10.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_10.IsBackStageButton = false;
-            this.buttonAdv1_10.Location = new System.Drawing.Point(1604, 207);
-            this.buttonAdv1_10.Name = "buttonAdv1_10";
-            this.buttonAdv1_10.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_10.TabIndex = 375;
-            this.buttonAdv1_10.Text = "ana";
-            this.buttonAdv1_10.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_10.Visible = false;
-            this.buttonAdv1_10.Click += new System.EventHandler(this.buttonAdv1_10_Click);
+            this.buttonAdv_tipo_missione_4.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_tipo_missione_4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_tipo_missione_4.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_4.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_tipo_missione_4.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_tipo_missione_4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_tipo_missione_4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_tipo_missione_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_tipo_missione_4.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_tipo_missione_4.IsBackStageButton = false;
+            this.buttonAdv_tipo_missione_4.Location = new System.Drawing.Point(1604, 207);
+            this.buttonAdv_tipo_missione_4.Name = "buttonAdv_tipo_missione_4";
+            this.buttonAdv_tipo_missione_4.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_4.TabIndex = 375;
+            this.buttonAdv_tipo_missione_4.Text = "ana";
+            this.buttonAdv_tipo_missione_4.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_tipo_missione_4.Visible = false;
+            this.buttonAdv_tipo_missione_4.Click += new System.EventHandler(this.buttonAdv_tipo_missione_4_Click);
             // 
             // panel_ingresso
             // 
             this.panel_ingresso.BackColor = System.Drawing.Color.SteelBlue;
             this.panel_ingresso.Controls.Add(this.buttonAdv_ingresso_annulla);
-            this.panel_ingresso.Controls.Add(this.radioButton5);
+            this.panel_ingresso.Controls.Add(this.radioButton_classe_61);
             this.panel_ingresso.Controls.Add(this.checkBox_pallet_si_no);
             this.panel_ingresso.Controls.Add(this.buttonAdv_svuota_lista_ingresso);
             this.panel_ingresso.Controls.Add(this.label7);
             this.panel_ingresso.Controls.Add(this.listBox_attrezzi_ingresso);
-            this.panel_ingresso.Controls.Add(this.radioButton4);
+            this.panel_ingresso.Controls.Add(this.radioButton_classe_51);
             this.panel_ingresso.Controls.Add(this.autoLabel75);
-            this.panel_ingresso.Controls.Add(this.radioButton3);
+            this.panel_ingresso.Controls.Add(this.radioButton_classe_41);
             this.panel_ingresso.Controls.Add(this.buttonAdv_ingresso);
             this.panel_ingresso.Controls.Add(this.textBoxExt_barcode_attrezzo_ingresso);
-            this.panel_ingresso.Controls.Add(this.radioButton1);
-            this.panel_ingresso.Controls.Add(this.radioButton2);
+            this.panel_ingresso.Controls.Add(this.radioButton_classe_21);
+            this.panel_ingresso.Controls.Add(this.radioButton_classe_31);
             this.panel_ingresso.Location = new System.Drawing.Point(718, 127);
             this.panel_ingresso.Name = "panel_ingresso";
             this.panel_ingresso.Size = new System.Drawing.Size(155, 42);
@@ -376,26 +376,26 @@ namespace PRIVATRA
             this.reportViewer1.TabIndex = 376;
             this.reportViewer1.Visible = false;
             // 
-            // buttonAdv1_11
+            // buttonAdv_tipo_missione_5
             // 
-            this.buttonAdv1_11.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv1_11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.buttonAdv1_11.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_11.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv1_11.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv1_11.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv1_11.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
-            this.buttonAdv1_11.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv1_11.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv1_11.IsBackStageButton = false;
-            this.buttonAdv1_11.Location = new System.Drawing.Point(1604, 322);
-            this.buttonAdv1_11.Name = "buttonAdv1_11";
-            this.buttonAdv1_11.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv1_11.TabIndex = 377;
-            this.buttonAdv1_11.Text = "deg";
-            this.buttonAdv1_11.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonAdv1_11.Visible = false;
-            this.buttonAdv1_11.Click += new System.EventHandler(this.buttonAdv1_11_Click);
+            this.buttonAdv_tipo_missione_5.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_tipo_missione_5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.buttonAdv_tipo_missione_5.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_5.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_tipo_missione_5.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_tipo_missione_5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_tipo_missione_5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
+            this.buttonAdv_tipo_missione_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_tipo_missione_5.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_tipo_missione_5.IsBackStageButton = false;
+            this.buttonAdv_tipo_missione_5.Location = new System.Drawing.Point(1604, 322);
+            this.buttonAdv_tipo_missione_5.Name = "buttonAdv_tipo_missione_5";
+            this.buttonAdv_tipo_missione_5.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_tipo_missione_5.TabIndex = 377;
+            this.buttonAdv_tipo_missione_5.Text = "deg";
+            this.buttonAdv_tipo_missione_5.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonAdv_tipo_missione_5.Visible = false;
+            this.buttonAdv_tipo_missione_5.Click += new System.EventHandler(this.buttonAdv_tipo_missione_5_Click);
             // 
             // buttonAdv_deposito
             // 

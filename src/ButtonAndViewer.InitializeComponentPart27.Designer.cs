@@ -29,33 +29,33 @@ namespace PRIVATRA
             this.label10.TabIndex = 386;
             this.label10.Text = "PALLET PIENO";
             // 
-            // buttonAdv38
+            // buttonAdv_controlla_carico_scarico
             // 
-            this.buttonAdv38.BackColor = System.Drawing.Color.SteelBlue;
-            this.buttonAdv38.BackgroundImageLayout = ImageLayout.None;
-            this.buttonAdv38.BeforeTouchSize = new System.Drawing.Size(61, 32);
-            this.buttonAdv38.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
-            this.buttonAdv38.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
-            this.buttonAdv38.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
-            this.buttonAdv38.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
-            this.buttonAdv38.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAdv38.ForeColor = System.Drawing.Color.Lime;
-            this.buttonAdv38.IsBackStageButton = false;
-            this.buttonAdv38.Location = new System.Drawing.Point(1667, 204);
-            this.buttonAdv38.Name = "buttonAdv38";
-            this.buttonAdv38.Size = new System.Drawing.Size(61, 32);
-            this.buttonAdv38.TabIndex = 388;
-            this.buttonAdv38.Text = "ana";
-            this.buttonAdv38.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.buttonAdv38.Visible = false;
-            this.buttonAdv38.Click += new EventHandler(buttonAdv38_Click);
+            this.buttonAdv_controlla_carico_scarico.BackColor = System.Drawing.Color.SteelBlue;
+            this.buttonAdv_controlla_carico_scarico.BackgroundImageLayout = ImageLayout.None;
+            this.buttonAdv_controlla_carico_scarico.BeforeTouchSize = new System.Drawing.Size(61, 32);
+            this.buttonAdv_controlla_carico_scarico.BorderStyleAdv = (Syncfusion.Windows.Forms.ButtonAdvBorderStyle)13;
+            this.buttonAdv_controlla_carico_scarico.FlatAppearance.BorderColor = System.Drawing.Color.Chocolate;
+            this.buttonAdv_controlla_carico_scarico.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Yellow;
+            this.buttonAdv_controlla_carico_scarico.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.buttonAdv_controlla_carico_scarico.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonAdv_controlla_carico_scarico.ForeColor = System.Drawing.Color.Lime;
+            this.buttonAdv_controlla_carico_scarico.IsBackStageButton = false;
+            this.buttonAdv_controlla_carico_scarico.Location = new System.Drawing.Point(1667, 204);
+            this.buttonAdv_controlla_carico_scarico.Name = "buttonAdv_controlla_carico_scarico";
+            this.buttonAdv_controlla_carico_scarico.Size = new System.Drawing.Size(61, 32);
+            this.buttonAdv_controlla_carico_scarico.TabIndex = 388;
+            this.buttonAdv_controlla_carico_scarico.Text = "ana";
+            this.buttonAdv_controlla_carico_scarico.TextImageRelation = TextImageRelation.ImageAboveText;
+            this.buttonAdv_controlla_carico_scarico.Visible = false;
+            this.buttonAdv_controlla_carico_scarico.Click += new EventHandler(buttonAdv_controlla_carico_scarico_Click);
             // 
             // ButtonAndViewer
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Silver;
-            this.Controls.Add(this.buttonAdv38);
+            this.Controls.Add(this.buttonAdv_controlla_carico_scarico);
             this.Controls.Add(this.label_stato_miss);
             this.Controls.Add(this.buttonAdv37);
             this.Controls.Add(this.label10);
@@ -67,20 +67,20 @@ namespace PRIVATRA
             this.Controls.Add(this.label6);
             this.Controls.Add(this.buttonAdv_prelievo);
             this.Controls.Add(this.buttonAdv_deposito);
-            this.Controls.Add(this.buttonAdv1_11);
+            this.Controls.Add(this.buttonAdv_tipo_missione_5);
             this.Controls.Add(this.reportViewer1);
             this.Controls.Add(this.panel_carico);
             this.Controls.Add(this.panel_ingresso);
-            this.Controls.Add(this.buttonAdv1_10);
-            this.Controls.Add(this.buttonAdv1_9);
-            this.Controls.Add(this.buttonAdv1_8);
-            this.Controls.Add(this.buttonAdv1_7);
-            this.Controls.Add(this.buttonAdv1_6);
-            this.Controls.Add(this.buttonAdv1_5);
-            this.Controls.Add(this.buttonAdv1_4);
-            this.Controls.Add(this.buttonAdv1_3);
-            this.Controls.Add(this.buttonAdv1_2);
-            this.Controls.Add(this.buttonAdv1_1);
+            this.Controls.Add(this.buttonAdv_tipo_missione_4);
+            this.Controls.Add(this.buttonAdv_tipo_missione_3);
+            this.Controls.Add(this.buttonAdv_tipo_missione_2);
+            this.Controls.Add(this.buttonAdv_tipo_missione_1);
+            this.Controls.Add(this.buttonAdv_stato_missione_0);
+            this.Controls.Add(this.buttonAdv_stato_missione_5);
+            this.Controls.Add(this.buttonAdv_stato_missione_4);
+            this.Controls.Add(this.buttonAdv_stato_missione_3);
+            this.Controls.Add(this.buttonAdv_stato_missione_2);
+            this.Controls.Add(this.buttonAdv_stato_missione_1);
             this.Controls.Add(this.tabControl_magazino);
             this.Controls.Add(this.Grid_Elenco_Magazzino);
             this.Controls.Add(this.label_utilpallet);

@@ -505,8 +505,8 @@ namespace PRIVATRA
             {
                 // Unchecked first, so that checking it searches a free cell even when class 21 is
                 // still checked from the last intake.
-                radioButton1.Checked = false;
-                radioButton1.Checked = true;
+                radioButton_classe_21.Checked = false;
+                radioButton_classe_21.Checked = true;
                 return;
             }
 
@@ -517,23 +517,23 @@ namespace PRIVATRA
             flag_cella_selezionata = 1;
             if (dimensione == 1)
             {
-                radioButton1.Checked = true;
+                radioButton_classe_21.Checked = true;
             }
             if (dimensione == 2)
             {
-                radioButton2.Checked = true;
+                radioButton_classe_31.Checked = true;
             }
             if (dimensione == 3)
             {
-                radioButton3.Checked = true;
+                radioButton_classe_41.Checked = true;
             }
             if (dimensione == 4)
             {
-                radioButton4.Checked = true;
+                radioButton_classe_51.Checked = true;
             }
             if (dimensione == 5)
             {
-                radioButton5.Checked = true;
+                radioButton_classe_61.Checked = true;
             }
 
             // Runs with the flag still raised. The flag is lowered right after, so later operator
@@ -1122,13 +1122,13 @@ namespace PRIVATRA
         /// Selecting size class 21 searches for a free cell of that class. It does nothing when the
         /// panel is hidden, on uncheck, or while flag_cella_selezionata is 1.
         /// </summary>
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_classe_21_CheckedChanged(object sender, EventArgs e)
         {
             if (panel_ingresso.Visible == false)
             {
                 return;
             }
-            if (radioButton1.Checked == false)
+            if (radioButton_classe_21.Checked == false)
             {
                 return;
             }
@@ -1146,7 +1146,7 @@ namespace PRIVATRA
             checkBox_pallet_si_no.Checked = false;
 
             // ho premuto quello attivity cclled, non succede nulla
-            if (radioButton1.Checked == false)
+            if (radioButton_classe_21.Checked == false)
             {
                 string pallet;
                 pallet = "";
@@ -1176,7 +1176,7 @@ namespace PRIVATRA
             }
 
 
-            if (radioButton1.Checked == true)
+            if (radioButton_classe_21.Checked == true)
             {
                 // Trova_Cella replaces piano, lato, cella and dimensione, so a tool list already
                 // built for another size is not checked again.
@@ -1184,13 +1184,13 @@ namespace PRIVATRA
             }
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_classe_31_CheckedChanged(object sender, EventArgs e)
         {
             if (panel_ingresso.Visible == false)
             {
                 return;
             }
-            if (radioButton2.Checked == false)
+            if (radioButton_classe_31.Checked == false)
             {
                 return;
             }
@@ -1206,7 +1206,7 @@ namespace PRIVATRA
             checkBox_pallet_si_no.Checked = false;
 
             // ho premuto quello attivity cclled, non succede nulla
-            if (radioButton2.Checked == false)
+            if (radioButton_classe_31.Checked == false)
             {
                 string pallet;
                 pallet = "";
@@ -1236,20 +1236,20 @@ namespace PRIVATRA
             }
 
 
-            if (radioButton2.Checked == true)
+            if (radioButton_classe_31.Checked == true)
             {
                 // Class 31 corresponds to size 2.
                 Trova_Cella("31");
             }
         }
 
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_classe_41_CheckedChanged(object sender, EventArgs e)
         {
             if (panel_ingresso.Visible == false)
             {
                 return;
             }
-            if (radioButton3.Checked == false)
+            if (radioButton_classe_41.Checked == false)
             {
                 return;
             }
@@ -1264,7 +1264,7 @@ namespace PRIVATRA
             checkBox_pallet_si_no.Checked = false;
 
             // ho premuto quello attivity cclled, non succede nulla
-            if (radioButton3.Checked == false)
+            if (radioButton_classe_41.Checked == false)
             {
                 string pallet;
                 pallet = "";
@@ -1294,20 +1294,20 @@ namespace PRIVATRA
             }
 
 
-            if (radioButton3.Checked == true)
+            if (radioButton_classe_41.Checked == true)
             {
                 // Class 41 corresponds to size 3.
                 Trova_Cella("41");
             }
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_classe_51_CheckedChanged(object sender, EventArgs e)
         {
             if (panel_ingresso.Visible == false)
             {
                 return;
             }
-            if (radioButton4.Checked == false)
+            if (radioButton_classe_51.Checked == false)
             {
                 return;
             }
@@ -1321,7 +1321,7 @@ namespace PRIVATRA
             checkBox_pallet_si_no.Checked = false;
 
             // ho premuto quello attivity cclled, non succede nulla
-            if (radioButton4.Checked == false)
+            if (radioButton_classe_51.Checked == false)
             {
                 string pallet;
                 pallet = "";
@@ -1351,20 +1351,20 @@ namespace PRIVATRA
             }
 
 
-            if (radioButton4.Checked == true)
+            if (radioButton_classe_51.Checked == true)
             {
                 // Class 51 corresponds to size 4.
                 Trova_Cella("51");
             }
         }
 
-        private void radioButton5_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_classe_61_CheckedChanged(object sender, EventArgs e)
         {
             if (panel_ingresso.Visible == false)
             {
                 return;
             }
-            if (radioButton5.Checked == false)
+            if (radioButton_classe_61.Checked == false)
             {
                 return;
             }
@@ -1377,7 +1377,7 @@ namespace PRIVATRA
             checkBox_pallet_si_no.Checked = false;
 
             // ho premuto quello attivity cclled, non succede nulla
-            if (radioButton5.Checked == false)
+            if (radioButton_classe_61.Checked == false)
             {
                 string pallet;
                 pallet = "";
@@ -1407,7 +1407,7 @@ namespace PRIVATRA
             }
 
 
-            if (radioButton5.Checked == true)
+            if (radioButton_classe_61.Checked == true)
             {
                 // Class 61 corresponds to size 5.
                 Trova_Cella("61");
@@ -1424,7 +1424,7 @@ namespace PRIVATRA
         private void panel_ingresso_pallet_VisibleChanged(object sender, EventArgs e)
         {
             checkBox_pallet_si_no.Checked = true;
-            radioButton1.Checked = true;
+            radioButton_classe_21.Checked = true;
         }
 
 

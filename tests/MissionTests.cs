@@ -141,7 +141,7 @@ namespace PRIVATRA.Tests
                 Ui.Run(() => viewer.tipo_missione = 3);
                 Answering(() => Click(viewer, "buttonAdv_avvio_ciclo_carico_ingresso"), "Yes", "Yes");
                 Assert.Equal("NONO21", found());
-                Ui.Run(() => Ui.Field<RadioButton>(viewer, "radioButton3").Checked = true);
+                Ui.Run(() => Ui.Field<RadioButton>(viewer, "radioButton_classe_41").Checked = true);
                 Assert.Equal("NONO41", found());
             }
             finally
