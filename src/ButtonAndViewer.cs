@@ -484,8 +484,8 @@ namespace PRIVATRA
         {
             Dbase_Server = "sqlserver.example\\WINCC";
             Dbase_Database = "dranorix";
-            Dbase_Utente = "sa";
-            Dbase_Password = "PASSWORD_PLACEHOLDER";
+            Dbase_Utente = Environment.GetEnvironmentVariable("PRIVATRA_DB_USER");
+            Dbase_Password = Environment.GetEnvironmentVariable("PRIVATRA_DB_PASSWORD");
 
             imodalita = "attrezzi";
             Modalita_AttMag();

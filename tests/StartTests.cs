@@ -40,11 +40,13 @@ namespace PRIVATRA.Tests
             }
         }
 
-        [Fact]
-        public void WithoutTheDatabaseItShowsTheTitleAndTurnsTheToolbarOff()
+        [Theory]
+        [InlineData("PRIVATRA_DB_SERVER", "127.0.0.1:1")]
+        [InlineData("PRIVATRA_DB_PASSWORD", "not the setting")]
+        public void WithoutTheDatabaseItShowsTheTitleAndTurnsTheToolbarOff(string setting, string value)
         {
-            string server = System.Environment.GetEnvironmentVariable("PRIVATRA_DB_SERVER");
-            System.Environment.SetEnvironmentVariable("PRIVATRA_DB_SERVER", "127.0.0.1:1");
+            string kept = System.Environment.GetEnvironmentVariable(setting);
+            System.Environment.SetEnvironmentVariable(setting, value);
             ButtonAndViewer viewer = Ui.Open();
             try
             {
@@ -57,7 +59,7 @@ namespace PRIVATRA.Tests
             }
             finally
             {
-                System.Environment.SetEnvironmentVariable("PRIVATRA_DB_SERVER", server);
+                System.Environment.SetEnvironmentVariable(setting, kept);
                 Ui.Close(viewer);
             }
         }
